@@ -1,0 +1,10 @@
+namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Mirrors HTMLInputTextElementEvents.onclick: no arguments, returns bool; hidden from COM.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate bool HTMLInputTextElementEvents_onclickEventHandler();
+}

@@ -1,0 +1,11 @@
+namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Mirrors HTMLInputTextElementEvents.ondatasetcomplete: no arguments, no result; hidden from
+    /// COM.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate void HTMLInputTextElementEvents_ondatasetcompleteEventHandler();
+}

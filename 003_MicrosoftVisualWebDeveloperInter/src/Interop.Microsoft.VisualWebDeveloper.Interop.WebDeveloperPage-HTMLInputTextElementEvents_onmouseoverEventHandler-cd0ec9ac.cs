@@ -1,0 +1,10 @@
+namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Mirrors HTMLInputTextElementEvents.onmouseover: no arguments, no result; hidden from COM.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate void HTMLInputTextElementEvents_onmouseoverEventHandler();
+}

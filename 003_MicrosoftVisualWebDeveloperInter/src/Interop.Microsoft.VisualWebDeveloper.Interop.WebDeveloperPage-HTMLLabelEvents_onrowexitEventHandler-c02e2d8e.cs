@@ -1,0 +1,10 @@
+namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Mirrors HTMLLabelEvents.onrowexit: no arguments, returns bool; hidden from COM.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate bool HTMLLabelEvents_onrowexitEventHandler();
+}

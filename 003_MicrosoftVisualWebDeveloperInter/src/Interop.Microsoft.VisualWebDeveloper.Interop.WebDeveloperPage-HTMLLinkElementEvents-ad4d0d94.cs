@@ -1,0 +1,142 @@
+namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Dispatch-only event interface: InterfaceType 2 sends every call through IDispatch::Invoke,
+    /// and the sender picks the method by DispId. Member order may change, but each DispId and the
+    /// Guid must not, or the affected events silently stop arriving.
+    /// </summary>
+    [ComImportAttribute()]
+    [TypeLibTypeAttribute(((short)(4112)))]
+    [InterfaceTypeAttribute(((short)(2)))]
+    [GuidAttribute("3050F3CC-98B5-11CF-BB82-00AA00BDCE0B")]
+    public interface HTMLLinkElementEvents {
+        
+        /// <summary>
+        /// The first twenty-two members carry the same DispIds and return types as HTMLLabelEvents.
+        /// Only the last three are specific to this interface.
+        /// </summary>
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418102)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        bool onhelp();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-600)]
+        bool onclick();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-601)]
+        bool ondblclick();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-603)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        bool onkeypress();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-602)]
+        void onkeydown();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-604)]
+        void onkeyup();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418103)]
+        void onmouseout();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418104)]
+        void onmouseover();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-606)]
+        void onmousemove();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-605)]
+        void onmousedown();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-607)]
+        void onmouseup();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418100)]
+        bool onselectstart();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418095)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void onfilterchange();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418101)]
+        bool ondragstart();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418108)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        bool onbeforeupdate();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418107)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void onafterupdate();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418099)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        bool onerrorupdate();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418106)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        bool onrowexit();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418105)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void onrowenter();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418098)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void ondatasetchanged();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418097)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void ondataavailable();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-2147418096)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void ondatasetcomplete();
+        
+        /// <summary>
+        /// These three loading events return nothing, so a handler has no result to pass back for
+        /// them.
+        /// </summary>
+        [PreserveSigAttribute()]
+        [DispIdAttribute(-609)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void onreadystatechange();
+        
+        /// <summary>
+        /// onload (1003) and onerror (1002) use positive DispIds. Keep them as given, since a
+        /// renumbered id stops that event reaching the handler.
+        /// </summary>
+        [PreserveSigAttribute()]
+        [DispIdAttribute(1003)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void onload();
+        
+        [PreserveSigAttribute()]
+        [DispIdAttribute(1002)]
+        [TypeLibFuncAttribute(((short)(64)))]
+        void onerror();
+    }
+}
