@@ -449,4 +449,53 @@ namespace AcroIEClient
 
         public uint reserved;
     }
+    /// <summary>
+    /// Source interface of the smart-select events. It declares no event method, so a sink only
+    /// has to be advised on its connection point.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("7DC95B34-4FA5-40F4-85EB-0F0610B0A4AA")]
+    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
+    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    public interface _ISmartSelectEvents
+    {
+    }
+    /// <summary>
+    /// The runtime reads ComEventInterface to find the provider that connects handlers to the
+    /// source interface.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::AcroIEClient._ISmartSelectEvents), typeof(global::AcroIEClient._ISmartSelectEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public interface _ISmartSelectEvents_Event
+    {
+    }
+    // Newly generated IID: the project holds none for this interface.
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("7CFEF00D-F2F9-41E1-8EB2-B9828AA0EDF4")]
+    public interface IAcroIECaptureEventHelper
+    {
+    }
+    /// <summary>
+    /// Coclass interfaces: each carries the IID of the interface it stands for, and CoClass names
+    /// the class that "new" on it creates.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("3665DA61-9837-4F9E-90EF-BAF4E92F915C")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::AcroIEClient.AcroIEContextMenuHelperClass))]
+    public interface AcroIEContextMenuHelper : global::AcroIEClient.IAcroIEContextMenuHelper
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("FC4801A3-2BA9-11CF-A229-00AA003D7352")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::AcroIEClient.ToolbarClass))]
+    public interface Toolbar : global::AcroIEClient.IObjectWithSite
+    {
+    }
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("7CFEF00D-F2F9-41E1-8EB2-B9828AA0EDF4")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::AcroIEClient.ToolbarHelperClass))]
+    public interface ToolbarHelper : global::AcroIEClient.IAcroIECaptureEventHelper
+    {
+    }
 }

@@ -44,6 +44,12 @@ namespace AcrobatWeb2PDF
         public virtual extern void SendDocumentForReview();
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetEmailPDFInfo([In] ref EmailPDFInfo EmailPDFInfo);
+
+        // Events
+        public virtual extern event _IStatusEvents_SetStateEventHandler SetState;
+        public virtual extern event _IStatusEvents_PushErrorEventHandler PushError;
+        public virtual extern event _IStatusEvents_RequestAuthenticationEventHandler RequestAuthentication;
+        public virtual extern event _IStatusEvents_OnDoneEventHandler OnDone;
     }
 
     /// <summary>
@@ -222,13 +228,13 @@ namespace AcrobatWeb2PDF
         /// The first two arguments come in from the server, and the last two carry the user name
         /// and password back to it.
         /// </summary>
-        public void RequestAuthentication(string bstrUserName, string bstrPassword, ref string BSTRuserName, ref string BSTRPassword)
+        public void RequestAuthentication(string bstrUserName, string bstrPassword, out string BSTRuserName, out string BSTRPassword)
         {
+            BSTRuserName = BSTRPassword = null;
             if (m_RequestAuthenticationDelegate != null)
             {
-                // The COM side passes the credential strings by reference, and the delegate fills
-                // them through out parameters. If no handler is set, the ref values go back
-                // unchanged.
+                // The COM side takes the credential strings as out parameters, and the delegate
+                // fills them through its own. If no handler is set, both go back null.
                 m_RequestAuthenticationDelegate(bstrUserName, bstrPassword, out BSTRuserName, out BSTRPassword);
             }
         }
@@ -515,6 +521,39 @@ namespace AcrobatWeb2PDF
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+    }
+
+    /// <summary>
+    /// The managed view of the status events. The runtime reads ComEventInterface to find the
+    /// provider that connects each handler to the _IStatusEvents connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_IStatusEvents), typeof(_IStatusEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _IStatusEvents_Event
+    {
+        // Events
+        event _IStatusEvents_SetStateEventHandler SetState;
+        event _IStatusEvents_PushErrorEventHandler PushError;
+        event _IStatusEvents_RequestAuthenticationEventHandler RequestAuthentication;
+        event _IStatusEvents_OnDoneEventHandler OnDone;
+    }
+
+    /// <summary>
+    /// Coclass interfaces: each carries the IID of the interface it stands for, and CoClass names
+    /// the class that "new" on it creates.
+    /// </summary>
+    [ComImport, Guid("646A308B-6F2B-44B9-8604-36DB2AD3A3D5"), CoClass(typeof(CStatusClass))]
+    public interface CStatus : IStatus, _IStatusEvents_Event
+    {
+    }
+
+    [ComImport, Guid("0B7CDF29-6C7C-49EA-A96E-E56B35014661"), CoClass(typeof(CWeb2PDFClass))]
+    public interface CWeb2PDF : IWeb2PDF
+    {
+    }
+
+    [ComImport, Guid("3D197414-2781-4AE0-9684-09AF58957F65"), CoClass(typeof(GlobalConversionParamsClass))]
+    public interface GlobalConversionParams : IGlobalConversionParams
+    {
     }
 
     /// <summary>
