@@ -2,6 +2,7 @@
 // COM status object; here the events come from the stand-in source in stubs/.
 using System;
 using AcrobatWeb2PDF;
+using Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage;
 using Stubs;
 
 var source = new EventSource(typeof(_IStatusEvents));
@@ -28,3 +29,13 @@ status.SetState -= onState;
 Console.WriteLine("first state handler removed");
 source.Fire(1, (int)StatusState.StatusState_Saved);
 ((IDisposable)status).Dispose();
+
+// A page element's click, a bool event: the handler's answer goes back to the source.
+var page = new EventSource(typeof(HTMLElementEvents));
+var element = page.Events<HTMLElementEvents_Event>();
+element.onclick += () =>
+{
+    Console.WriteLine("element clicked");
+    return true;
+};
+Console.WriteLine($"click answered: {page.Fire(-600)[0]}");

@@ -22,7 +22,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             /// </summary>
             public int m_dwCookie;
 
-            internal _ANCHOREvents_onhelpEventHandler m_onhelpDelegate;
+            internal HTMLAnchorEvents_onhelpEventHandler m_onhelpDelegate;
             /// <summary>
             /// Boolean events report false to the COM caller when no delegate is attached.
             /// Otherwise the delegate's own return value is passed straight back.
@@ -35,25 +35,25 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
                 return m_onhelpDelegate != null ? m_onhelpDelegate() : false;
             }
 
-            internal _ANCHOREvents_onclickEventHandler m_onclickDelegate;
+            internal HTMLAnchorEvents_onclickEventHandler m_onclickDelegate;
             public bool onclick()
             {
                 return m_onclickDelegate != null ? m_onclickDelegate() : false;
             }
 
-            internal _ANCHOREvents_ondblclickEventHandler m_ondblclickDelegate;
+            internal HTMLAnchorEvents_ondblclickEventHandler m_ondblclickDelegate;
             public bool ondblclick()
             {
                 return m_ondblclickDelegate != null ? m_ondblclickDelegate() : false;
             }
 
-            internal _ANCHOREvents_onkeypressEventHandler m_onkeypressDelegate;
+            internal HTMLAnchorEvents_onkeypressEventHandler m_onkeypressDelegate;
             public bool onkeypress()
             {
                 return m_onkeypressDelegate != null ? m_onkeypressDelegate() : false;
             }
 
-            internal _ANCHOREvents_onkeydownEventHandler m_onkeydownDelegate;
+            internal HTMLAnchorEvents_onkeydownEventHandler m_onkeydownDelegate;
             /// <summary>
             /// Void events have nothing to report back, so with no delegate attached they simply do
             /// nothing.
@@ -64,49 +64,49 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 
             }
 
-            internal _ANCHOREvents_onkeyupEventHandler m_onkeyupDelegate;
+            internal HTMLAnchorEvents_onkeyupEventHandler m_onkeyupDelegate;
             public void onkeyup()
             {
                 if (m_onkeyupDelegate != null) m_onkeyupDelegate();
 
             }
 
-            internal _ANCHOREvents_onmouseoutEventHandler m_onmouseoutDelegate;
+            internal HTMLAnchorEvents_onmouseoutEventHandler m_onmouseoutDelegate;
             public void onmouseout()
             {
                 if (m_onmouseoutDelegate != null) m_onmouseoutDelegate();
 
             }
 
-            internal _ANCHOREvents_onmouseoverEventHandler m_onmouseoverDelegate;
+            internal HTMLAnchorEvents_onmouseoverEventHandler m_onmouseoverDelegate;
             public void onmouseover()
             {
                 if (m_onmouseoverDelegate != null) m_onmouseoverDelegate();
 
             }
 
-            internal _ANCHOREvents_onmousemoveEventHandler m_onmousemoveDelegate;
+            internal HTMLAnchorEvents_onmousemoveEventHandler m_onmousemoveDelegate;
             public void onmousemove()
             {
                 if (m_onmousemoveDelegate != null) m_onmousemoveDelegate();
 
             }
 
-            internal _ANCHOREvents_onmousedownEventHandler m_onmousedownDelegate;
+            internal HTMLAnchorEvents_onmousedownEventHandler m_onmousedownDelegate;
             public void onmousedown()
             {
                 if (m_onmousedownDelegate != null) m_onmousedownDelegate();
 
             }
 
-            internal _ANCHOREvents_onmouseupEventHandler m_onmouseupDelegate;
+            internal HTMLAnchorEvents_onmouseupEventHandler m_onmouseupDelegate;
             public void onmouseup()
             {
                 if (m_onmouseupDelegate != null) m_onmouseupDelegate();
 
             }
 
-            internal _ANCHOREvents_onselectstartEventHandler m_onselectstartDelegate;
+            internal HTMLAnchorEvents_onselectstartEventHandler m_onselectstartDelegate;
             /// <summary>
             /// The result is forwarded unchanged, so whatever the delegate returns is what the
             /// document receives for this event.
@@ -116,20 +116,20 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
                 return m_onselectstartDelegate != null ? m_onselectstartDelegate() : false;
             }
 
-            internal _ANCHOREvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+            internal HTMLAnchorEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
             public void onfilterchange()
             {
                 if (m_onfilterchangeDelegate != null) m_onfilterchangeDelegate();
 
             }
 
-            internal _ANCHOREvents_ondragstartEventHandler m_ondragstartDelegate;
+            internal HTMLAnchorEvents_ondragstartEventHandler m_ondragstartDelegate;
             public bool ondragstart()
             {
                 return m_ondragstartDelegate != null ? m_ondragstartDelegate() : false;
             }
 
-            internal _ANCHOREvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+            internal HTMLAnchorEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
             /// <summary>
             /// Same rule as the other boolean events: the document gets false whenever no delegate
             /// is attached.
@@ -139,14 +139,14 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
                 return m_onbeforeupdateDelegate != null ? m_onbeforeupdateDelegate() : false;
             }
 
-            internal _ANCHOREvents_onafterupdateEventHandler m_onafterupdateDelegate;
+            internal HTMLAnchorEvents_onafterupdateEventHandler m_onafterupdateDelegate;
             public void onafterupdate()
             {
                 if (m_onafterupdateDelegate != null) m_onafterupdateDelegate();
 
             }
 
-            internal _ANCHOREvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+            internal HTMLAnchorEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
             /// <summary>
             /// With no callback this returns false like every other boolean event; nothing else is
             /// done for a failed update.
@@ -156,7 +156,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
                 return m_onerrorupdateDelegate != null ? m_onerrorupdateDelegate() : false;
             }
 
-            internal _ANCHOREvents_onrowexitEventHandler m_onrowexitDelegate;
+            internal HTMLAnchorEvents_onrowexitEventHandler m_onrowexitDelegate;
             /// <summary>
             /// Returns the delegate's result, or false when none is attached.
             /// </summary>
@@ -165,42 +165,42 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
                 return m_onrowexitDelegate != null ? m_onrowexitDelegate() : false;
             }
 
-            internal _ANCHOREvents_onrowenterEventHandler m_onrowenterDelegate;
+            internal HTMLAnchorEvents_onrowenterEventHandler m_onrowenterDelegate;
             public void onrowenter()
             {
                 if (m_onrowenterDelegate != null) m_onrowenterDelegate();
 
             }
 
-            internal _ANCHOREvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+            internal HTMLAnchorEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
             public void ondatasetchanged()
             {
                 if (m_ondatasetchangedDelegate != null) m_ondatasetchangedDelegate();
 
             }
 
-            internal _ANCHOREvents_ondataavailableEventHandler m_ondataavailableDelegate;
+            internal HTMLAnchorEvents_ondataavailableEventHandler m_ondataavailableDelegate;
             public void ondataavailable()
             {
                 if (m_ondataavailableDelegate != null) m_ondataavailableDelegate();
 
             }
 
-            internal _ANCHOREvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+            internal HTMLAnchorEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
             public void ondatasetcomplete()
             {
                 if (m_ondatasetcompleteDelegate != null) m_ondatasetcompleteDelegate();
 
             }
 
-            internal _ANCHOREvents_onfocusEventHandler m_onfocusDelegate;
+            internal HTMLAnchorEvents_onfocusEventHandler m_onfocusDelegate;
             public void onfocus()
             {
                 if (m_onfocusDelegate != null) m_onfocusDelegate();
 
             }
 
-            internal _ANCHOREvents_onblurEventHandler m_onblurDelegate;
+            internal HTMLAnchorEvents_onblurEventHandler m_onblurDelegate;
             public void onblur()
             {
                 if (m_onblurDelegate != null) m_onblurDelegate();

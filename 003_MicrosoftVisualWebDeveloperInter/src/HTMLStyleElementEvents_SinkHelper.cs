@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// needing all handlers set.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
-    public sealed class HTMLStyleElementEvents_SinkHelper
+    public sealed class HTMLStyleElementEvents_SinkHelper : HTMLStyleElementEvents
     {
         /// <summary>
         /// Starts at 0 and is not changed by any code in this class. Whoever connects this sink to

@@ -3,7 +3,6 @@
 
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using StdOle = stdole;
 
 namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 {

@@ -1047,5 +1047,37 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
             [param: MarshalAsAttribute(UnmanagedType.BStr)]
             set;
         }
+
+        public virtual extern event HTMLMarqueeElementEvents_onhelpEventHandler onhelp;
+        public virtual extern event HTMLMarqueeElementEvents_onclickEventHandler onclick;
+        public virtual extern event HTMLMarqueeElementEvents_ondblclickEventHandler ondblclick;
+        public virtual extern event HTMLMarqueeElementEvents_onkeypressEventHandler onkeypress;
+        public virtual extern event HTMLMarqueeElementEvents_onkeydownEventHandler onkeydown;
+        public virtual extern event HTMLMarqueeElementEvents_onkeyupEventHandler onkeyup;
+        public virtual extern event HTMLMarqueeElementEvents_onmouseoutEventHandler onmouseout;
+        public virtual extern event HTMLMarqueeElementEvents_onmouseoverEventHandler onmouseover;
+        public virtual extern event HTMLMarqueeElementEvents_onmousemoveEventHandler onmousemove;
+        public virtual extern event HTMLMarqueeElementEvents_onmousedownEventHandler onmousedown;
+        public virtual extern event HTMLMarqueeElementEvents_onmouseupEventHandler onmouseup;
+        public virtual extern event HTMLMarqueeElementEvents_onselectstartEventHandler onselectstart;
+        public virtual extern event HTMLMarqueeElementEvents_onfilterchangeEventHandler onfilterchange;
+        public virtual extern event HTMLMarqueeElementEvents_ondragstartEventHandler ondragstart;
+        public virtual extern event HTMLMarqueeElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        public virtual extern event HTMLMarqueeElementEvents_onafterupdateEventHandler onafterupdate;
+        public virtual extern event HTMLMarqueeElementEvents_onerrorupdateEventHandler onerrorupdate;
+        public virtual extern event HTMLMarqueeElementEvents_onrowexitEventHandler onrowexit;
+        public virtual extern event HTMLMarqueeElementEvents_onrowenterEventHandler onrowenter;
+        public virtual extern event HTMLMarqueeElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        public virtual extern event HTMLMarqueeElementEvents_ondataavailableEventHandler ondataavailable;
+        public virtual extern event HTMLMarqueeElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
+        public virtual extern event HTMLMarqueeElementEvents_onfocusEventHandler onfocus;
+        public virtual extern event HTMLMarqueeElementEvents_onblurEventHandler onblur;
+        public virtual extern event HTMLMarqueeElementEvents_onresizeEventHandler onresize;
+        public virtual extern event HTMLMarqueeElementEvents_onchangeEventHandler onchange;
+        public virtual extern event HTMLMarqueeElementEvents_onscrollEventHandler onscroll;
+        public virtual extern event HTMLMarqueeElementEvents_onselectEventHandler onselect;
+        public virtual extern event HTMLMarqueeElementEvents_onbounceEventHandler onbounce;
+        public virtual extern event HTMLMarqueeElementEvents_onfinishEventHandler onfinish;
+        public virtual extern event HTMLMarqueeElementEvents_onstartEventHandler onstart;
     }
 }

@@ -83,6 +83,15 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public virtual extern void resizeTo([In] int x, [In] int y);
         [DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void resizeBy([In] int x, [In] int y);
+        public virtual extern event HTMLWindowEvents_onloadEventHandler onload;
+        public virtual extern event HTMLWindowEvents_onunloadEventHandler onunload;
+        public virtual extern event HTMLWindowEvents_onhelpEventHandler onhelp;
+        public virtual extern event HTMLWindowEvents_onfocusEventHandler onfocus;
+        public virtual extern event HTMLWindowEvents_onblurEventHandler onblur;
+        public virtual extern event HTMLWindowEvents_onerrorEventHandler onerror;
+        public virtual extern event HTMLWindowEvents_onresizeEventHandler onresize;
+        public virtual extern event HTMLWindowEvents_onscrollEventHandler onscroll;
+        public virtual extern event HTMLWindowEvents_onbeforeunloadEventHandler onbeforeunload;
     }
 
     /// <summary>

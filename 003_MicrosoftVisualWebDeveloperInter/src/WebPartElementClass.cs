@@ -198,5 +198,27 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         extern object IHTMLElement.onfilterchange { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
         extern object IHTMLElement.children { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
         extern object IHTMLElement.all { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        public virtual extern event HTMLElementEvents_onhelpEventHandler onhelp;
+        public virtual extern event HTMLElementEvents_onclickEventHandler onclick;
+        public virtual extern event HTMLElementEvents_ondblclickEventHandler ondblclick;
+        public virtual extern event HTMLElementEvents_onkeypressEventHandler onkeypress;
+        public virtual extern event HTMLElementEvents_onkeydownEventHandler onkeydown;
+        public virtual extern event HTMLElementEvents_onkeyupEventHandler onkeyup;
+        public virtual extern event HTMLElementEvents_onmouseoutEventHandler onmouseout;
+        public virtual extern event HTMLElementEvents_onmouseoverEventHandler onmouseover;
+        public virtual extern event HTMLElementEvents_onmousemoveEventHandler onmousemove;
+        public virtual extern event HTMLElementEvents_onmousedownEventHandler onmousedown;
+        public virtual extern event HTMLElementEvents_onmouseupEventHandler onmouseup;
+        public virtual extern event HTMLElementEvents_onselectstartEventHandler onselectstart;
+        public virtual extern event HTMLElementEvents_onfilterchangeEventHandler onfilterchange;
+        public virtual extern event HTMLElementEvents_ondragstartEventHandler ondragstart;
+        public virtual extern event HTMLElementEvents_onbeforeupdateEventHandler onbeforeupdate;
+        public virtual extern event HTMLElementEvents_onafterupdateEventHandler onafterupdate;
+        public virtual extern event HTMLElementEvents_onerrorupdateEventHandler onerrorupdate;
+        public virtual extern event HTMLElementEvents_onrowexitEventHandler onrowexit;
+        public virtual extern event HTMLElementEvents_onrowenterEventHandler onrowenter;
+        public virtual extern event HTMLElementEvents_ondatasetchangedEventHandler ondatasetchanged;
+        public virtual extern event HTMLElementEvents_ondataavailableEventHandler ondataavailable;
+        public virtual extern event HTMLElementEvents_ondatasetcompleteEventHandler ondatasetcomplete;
     }
 }

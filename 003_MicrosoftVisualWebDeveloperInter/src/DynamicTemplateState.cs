@@ -1,0 +1,22 @@
+namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
+	using System.Runtime.InteropServices;
+	// Newly generated IID: the project holds none for this interface.
+	/// <summary>
+	/// State passed to the dynamic-template and master-page methods of the designer document.
+	/// Nothing in the project calls its members, so none are declared.
+	/// </summary>
+	[Guid("2A436A6C-FE4F-44B5-BC6C-633FF43DB78A"), TypeLibType(4160), ComImport]
+	public interface DynamicTemplateState
+	{
+	}
+
+	// Newly generated IID: the project holds none for this interface.
+	/// <summary>
+	/// Type of IDesignerDocument.InternalService. Nothing in the project calls its members, so none
+	/// are declared.
+	/// </summary>
+	[Guid("4E66EF93-0AAA-4EFC-A3E4-4D6678C55FC9"), TypeLibType(4160), ComImport]
+	public interface IInternalService
+	{
+	}
+}
