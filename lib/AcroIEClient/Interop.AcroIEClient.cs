@@ -53,7 +53,7 @@ namespace AcroIEClient
             // layer turns the failing HRESULT into a COMException, so Init throws and leaves the
             // sink list unset.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out pConnectionPoint);
-            m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
 
@@ -83,8 +83,8 @@ namespace AcroIEClient
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("8AD0743E-113B-4E26-BA21-1E9A71098F41")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AcroIEContextMenuHelperClass : global::AcroIEClient.IAcroIEContextMenuHelper, global::AcroIEClient.AcroIEContextMenuHelper
     {
 
@@ -119,7 +119,7 @@ namespace AcroIEClient
     }
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("3665DA61-9837-4F9E-90EF-BAF4E92F915C")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAcroIEContextMenuHelper
     {
 
@@ -153,7 +153,7 @@ namespace AcroIEClient
     /// calls to the wrong slots.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.Guid("FC4801A3-2BA9-11CF-A229-00AA003D7352")]
     public interface IObjectWithSite
     {
@@ -173,7 +173,7 @@ namespace AcroIEClient
         void GetSite([global::System.Runtime.InteropServices.In()] ref global::System.Guid riid, [global::System.Runtime.InteropServices.Out()] out System.IntPtr ppvSite);
     }
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.Guid("0000010C-0000-0000-C000-000000000046")]
     public interface IPersist
     {
@@ -186,7 +186,7 @@ namespace AcroIEClient
     /// again with "new" so it stays first, ahead of the IPersistStream methods.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.Guid("00000109-0000-0000-C000-000000000046")]
     public interface IPersistStream : global::AcroIEClient.IPersist
     {
@@ -215,7 +215,7 @@ namespace AcroIEClient
         void GetSizeMax([global::System.Runtime.InteropServices.Out()] out global::AcroIEClient._ULARGE_INTEGER pcbSize);
     }
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.Guid("0C733A30-2A1C-11CE-ADE5-00AA0044773D")]
     public interface ISequentialStream
     {
@@ -231,7 +231,7 @@ namespace AcroIEClient
     /// these first two slots, before RemoteSeek.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.Guid("0000000C-0000-0000-C000-000000000046")]
     public interface IStream : global::AcroIEClient.ISequentialStream
     {
@@ -294,8 +294,8 @@ namespace AcroIEClient
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("47833539-D0C5-4125-9FA8-0819E2EAAC93")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ToolbarClass : global::AcroIEClient.IObjectWithSite, global::AcroIEClient.Toolbar, global::AcroIEClient.IPersistStream
     {
 
@@ -343,8 +343,8 @@ namespace AcroIEClient
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("AE7CD045-E861-484F-8273-0445EE161910")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ToolbarHelperClass : global::AcroIEClient.IAcroIECaptureEventHelper, global::AcroIEClient.ToolbarHelper, global::AcroIEClient.IObjectWithSite
     {
 
@@ -361,8 +361,8 @@ namespace AcroIEClient
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Reflection.DefaultMember("PushError")]
     [global::System.Runtime.InteropServices.Guid("B2B8AD57-E62B-415D-8215-2169F9C1B7AB")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IServerInstanceEvents
     {
 
@@ -455,8 +455,8 @@ namespace AcroIEClient
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("7DC95B34-4FA5-40F4-85EB-0F0610B0A4AA")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ISmartSelectEvents
     {
     }
@@ -465,7 +465,7 @@ namespace AcroIEClient
     /// source interface.
     /// </summary>
     [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::AcroIEClient._ISmartSelectEvents), typeof(global::AcroIEClient._ISmartSelectEvents_EventProvider))]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public interface _ISmartSelectEvents_Event
     {
