@@ -208,11 +208,11 @@ namespace AcrobatWeb2PDF
         /// Each callback checks its delegate for null, because a helper serves one event and the
         /// server may still call the others.
         /// </summary>
-        public void OnDone(int nErrorNumber)
+        public void OnDone(int doneFlags)
         {
             if (m_OnDoneDelegate != null)
             {
-                m_OnDoneDelegate(nErrorNumber);
+                m_OnDoneDelegate(doneFlags);
             }
         }
 
@@ -228,14 +228,14 @@ namespace AcrobatWeb2PDF
         /// The first two arguments come in from the server, and the last two carry the user name
         /// and password back to it.
         /// </summary>
-        public void RequestAuthentication(string bstrUserName, string bstrPassword, out string BSTRuserName, out string BSTRPassword)
+        public void RequestAuthentication(string server, string realm, out string pUsername, out string pPassword)
         {
-            BSTRuserName = BSTRPassword = null;
+            pUsername = pPassword = null;
             if (m_RequestAuthenticationDelegate != null)
             {
                 // The COM side takes the credential strings as out parameters, and the delegate
                 // fills them through its own. If no handler is set, both go back null.
-                m_RequestAuthenticationDelegate(bstrUserName, bstrPassword, out BSTRuserName, out BSTRPassword);
+                m_RequestAuthenticationDelegate(server, realm, out pUsername, out pPassword);
             }
         }
 
@@ -350,14 +350,14 @@ namespace AcrobatWeb2PDF
             // can be subscribed.
             Guid riid = new Guid(new byte[] { 32, 0xde, 0x1f, 12, 0x3b, 0x54, 0x36, 0x4a, 0x9e, 0xd4, 9, 0x88, 0xd0, 0xdd, 130, 0x36 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
         public void remove_OnDone(_IStatusEvents_OnDoneEventHandler h)
         {
             int count;
-            int num2;
+            int i;
             _IStatusEvents_SinkHelper helper;
             // The same lock as the add_ methods, so a removal cannot interleave with a
             // subscription that is still creating the connection point.
@@ -366,14 +366,14 @@ namespace AcrobatWeb2PDF
                 if (this.m_aEventSinkHelpers != null)
                 {
                     count = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
+                    i = 0;
                     // This guards an empty list. With zero helpers the do/while body would
                     // otherwise run once and index past the end.
-                    if (num2 < count)
+                    if (i < count)
                     {
                         do
                         {
-                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             // Delegates are matched with Equals, so only the first helper bound to
                             // an equal delegate is removed per call. If the same handler was added
                             // twice, it must be removed twice.
@@ -382,7 +382,7 @@ namespace AcrobatWeb2PDF
                                 // The helper is removed from the list before Unadvise, and the
                                 // loop then breaks. The index is never used again after the list
                                 // has shrunk.
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // The count was read before RemoveAt, so a value of one or less
                                 // means the list is now empty. In that case the connection point
@@ -397,9 +397,9 @@ namespace AcrobatWeb2PDF
                                 }
                                 break;
                             }
-                            num2++;
+                            i++;
                         }
-                        while (num2 < count);
+                        while (i < count);
                     }
                 }
             }
@@ -408,22 +408,22 @@ namespace AcrobatWeb2PDF
         public void remove_PushError(_IStatusEvents_PushErrorEventHandler h)
         {
             int count;
-            int num2;
+            int i;
             _IStatusEvents_SinkHelper helper;
             lock (this)
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
                     count = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (num2 < count)
+                    i = 0;
+                    if (i < count)
                     {
                         do
                         {
-                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             if ((helper.m_PushErrorDelegate != null) && helper.m_PushErrorDelegate.Equals(h))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -434,9 +434,9 @@ namespace AcrobatWeb2PDF
                                 }
                                 break;
                             }
-                            num2++;
+                            i++;
                         }
-                        while (num2 < count);
+                        while (i < count);
                     }
                 }
             }
@@ -445,22 +445,22 @@ namespace AcrobatWeb2PDF
         public void remove_RequestAuthentication(_IStatusEvents_RequestAuthenticationEventHandler h)
         {
             int count;
-            int num2;
+            int i;
             _IStatusEvents_SinkHelper helper;
             lock (this)
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
                     count = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (num2 < count)
+                    i = 0;
+                    if (i < count)
                     {
                         do
                         {
-                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             if ((helper.m_RequestAuthenticationDelegate != null) && helper.m_RequestAuthenticationDelegate.Equals(h))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -471,9 +471,9 @@ namespace AcrobatWeb2PDF
                                 }
                                 break;
                             }
-                            num2++;
+                            i++;
                         }
-                        while (num2 < count);
+                        while (i < count);
                     }
                 }
             }
@@ -482,22 +482,22 @@ namespace AcrobatWeb2PDF
         public void remove_SetState(_IStatusEvents_SetStateEventHandler h)
         {
             int count;
-            int num2;
+            int i;
             _IStatusEvents_SinkHelper helper;
             lock (this)
             {
                 if (this.m_aEventSinkHelpers != null)
                 {
                     count = this.m_aEventSinkHelpers.Count;
-                    num2 = 0;
-                    if (num2 < count)
+                    i = 0;
+                    if (i < count)
                     {
                         do
                         {
-                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+                            helper = (_IStatusEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                             if ((helper.m_SetStateDelegate != null) && helper.m_SetStateDelegate.Equals(h))
                             {
-                                this.m_aEventSinkHelpers.RemoveAt(num2);
+                                this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if (count <= 1)
                                 {
@@ -508,9 +508,9 @@ namespace AcrobatWeb2PDF
                                 }
                                 break;
                             }
-                            num2++;
+                            i++;
                         }
-                        while (num2 < count);
+                        while (i < count);
                     }
                 }
             }
