@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Calls bind late through IDispatch by each DispId, so member order is free, but the Guid and
     /// every DispId must match the element's dispatch interface.
     /// </summary>
-    [Guid("3050F53C-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short)0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
+    [Guid("3050F53C-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DispIHTMLBGsound
     {
         /// <summary>
@@ -63,13 +63,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// <summary>
         /// Calls the click method.
         /// </summary>
-        [DispId(-2147417079), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417079), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void click();
 
         /// <summary>
         /// Calls the toString method.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }

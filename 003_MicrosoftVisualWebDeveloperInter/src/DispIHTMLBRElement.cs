@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Uses the same DispIds as the other element dispatch interfaces here. Only the Guid tells
     /// them apart, and calls are resolved through IDispatch rather than by member order.
     /// </summary>
-    [Guid("3050F53A-98B5-11CF-BB82-00AA00BDCE0B"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short)0x1010)]
+    [Guid("3050F53A-98B5-11CF-BB82-00AA00BDCE0B"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLBRElement
     {
         /// <summary>
@@ -65,13 +65,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// <summary>
         /// Calls the click method.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void click();
 
         /// <summary>
         /// Calls the toString method.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }

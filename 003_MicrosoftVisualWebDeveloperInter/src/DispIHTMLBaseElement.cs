@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// TypeLibType 0x1010 combines the hidden and dispatchable flags. Members are reached by DispId
     /// through IDispatch, so the Guid and ids must match the element's interface.
     /// </summary>
-    [Guid("3050F518-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeLibType((short)0x1010)]
+    [Guid("3050F518-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLBaseElement
     {
         /// <summary>
@@ -62,13 +62,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// <summary>
         /// Calls the click method.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void click();
 
         /// <summary>
         /// Calls the toString method.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(-2147417076)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }

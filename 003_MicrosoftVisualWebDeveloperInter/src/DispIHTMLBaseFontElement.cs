@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Each member is invoked through IDispatch by its DispId, so declaration order does not
     /// matter, but the Guid and ids must match the element's dispatch interface.
     /// </summary>
-    [Guid("3050F504-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short)0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
+    [Guid("3050F504-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DispIHTMLBaseFontElement
     {
         /// <summary>
@@ -62,13 +62,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// <summary>
         /// Calls the click method.
         /// </summary>
-        [DispId(-2147417079), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-2147417079), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void click();
 
         /// <summary>
         /// Calls the toString method.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }

@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Late-bound through IDispatch: the Guid identifies the interface and each DispId selects the
     /// member, so reordering members changes nothing but changing an id does.
     /// </summary>
-    [Guid("3050F506-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short)0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
+    [Guid("3050F506-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport]
     public interface DispIHTMLBlockElement
     {
         /// <summary>
@@ -62,13 +62,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// <summary>
         /// Calls the click method.
         /// </summary>
-        [DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
 
         /// <summary>
         /// Calls the toString method.
         /// </summary>
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }

@@ -48,19 +48,19 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// DispId.
         /// </summary>
         [DispId(-2147417079)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         void click();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417076)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416112)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         void focus();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416110)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         void blur();
@@ -68,13 +68,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// The filter travels as a raw IUnknown; the same object reference is what removeFilter
         /// must be given to undo it.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416095)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-2147416094)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         /// <summary>
         /// The only member with a small positive DispId; it comes back as an IDispatch object, so
@@ -82,7 +82,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x3e9)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object createControlRange();
     }

@@ -48,37 +48,37 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// Hidden in the type library by TypeLibFunc 0x40, yet still reached by its DispId.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417079)]
         void click();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417076)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416112)]
         void focus();
         [DispId(-2147416110)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         void blur();
         /// <summary>
         /// The filter is passed as IUnknown; removeFilter needs the same object to take it off.
         /// </summary>
         [DispId(-2147416095)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-2147416094)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         /// <summary>
         /// Returns a bare IDispatch, so the range must be cast or late-bound before use.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x3e9)]
         [return: MarshalAs(UnmanagedType.IDispatch)]

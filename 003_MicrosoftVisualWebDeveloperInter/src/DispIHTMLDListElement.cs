@@ -48,9 +48,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(-2147417079)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(-2147417076)]

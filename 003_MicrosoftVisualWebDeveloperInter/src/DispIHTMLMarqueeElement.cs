@@ -8,8 +8,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// must match the browser's dispatch table, not the member order.
     /// </summary>
     [Guid("3050F527-98B5-11CF-BB82-00AA00BDCE0B")]
-    [TypeLibType(4112)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface DispIHTMLMarqueeElement {
         /// <summary>
@@ -36,29 +36,29 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(-2147417079)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
         [DispId(-2147416112)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void focus();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416110)]
         void blur();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416095)]
         void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416094)]
         void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         /// <summary>
         /// The range comes back as a late-bound IDispatch object, so callers must cast or use
         /// dynamic dispatch.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(0x3e9)]
         object createControlRange();
@@ -67,9 +67,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// not change the call.
         /// </summary>
         [DispId(0x177A)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Start();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x177B)]
         void stop();
     }

@@ -8,9 +8,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// late-bound calls fail to bind.
     /// </summary>
     [Guid("3050F517-98B5-11CF-BB82-00AA00BDCE0B")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLMetaElement {
         /// <summary>
         /// Omitting lFlags sends 1; passing another value changes how the attribute name is
@@ -35,14 +35,14 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(-2147417079)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
         /// <summary>
         /// Marked hidden by TypeLibFunc 0x40 but still callable through its DispId.
         /// </summary>
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         string toString();
     }
 }

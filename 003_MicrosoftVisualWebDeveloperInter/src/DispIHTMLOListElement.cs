@@ -8,8 +8,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// effect on binding.
     /// </summary>
     [ComImport]
-    [InterfaceType(2)]
-    [TypeLibType(4112)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("3050F52A-98B5-11CF-BB82-00AA00BDCE0B")]
     public interface DispIHTMLOListElement {
         /// <summary>
@@ -37,10 +37,10 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// Hidden members (TypeLibFunc 0x40) remain ordinary dispatch calls from managed code.
         /// </summary>
         [DispId(-2147417079)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
         [DispId(-2147417076)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }

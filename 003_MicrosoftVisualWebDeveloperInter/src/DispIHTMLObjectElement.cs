@@ -7,9 +7,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// TypeLibType 0x1010 equals 4112 used by the sibling interfaces; all are dispatch-only, so
     /// each DispId must match the one the element exposes.
     /// </summary>
-    [TypeLibType(0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("3050F529-98B5-11CF-BB82-00AA00BDCE0B")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
     public interface DispIHTMLObjectElement {
         /// <summary>
@@ -34,29 +34,29 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(-2147417079)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
         [DispId(-2147416112)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void focus();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416110)]
         void blur();
         /// <summary>
         /// The filter is passed as raw IUnknown; any COM object reference is accepted by the
         /// marshaller.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416095)]
         void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         /// <summary>
         /// The same IUnknown given to addFilter is what removeFilter receives.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147416094)]
         void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
     }

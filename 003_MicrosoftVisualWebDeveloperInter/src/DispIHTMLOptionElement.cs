@@ -8,9 +8,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// resolving.
     /// </summary>
     [Guid("3050F52B-98B5-11CF-BB82-00AA00BDCE0B")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
-    [TypeLibType(0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLOptionElement {
         /// <summary>
         /// lFlags defaults to 1 when the caller leaves it out.
@@ -36,10 +36,10 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// <summary>
         /// Hidden by TypeLibFunc 0x40, yet still invoked by its DispId.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417079)]
         void click();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Dispatch-only interface (InterfaceType 2): every call goes through IDispatch::Invoke by
     /// DispId, so the DispId values, not the member order, must match the COM object.
     /// </summary>
-    [ComImport, Guid("3050F508-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(0x1010), InterfaceType(2)]
+    [ComImport, Guid("3050F508-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DispIHTMLTableCaption
     {
         /// <summary>
@@ -42,24 +42,24 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// TypeLibFunc 0x40 marks this member hidden in the type library; it is still callable
         /// through its DispId.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40), DispId(-2147417079)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417079)]
         void click();
-        [TypeLibFunc(0x40), DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147416112)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147416112)]
         void focus();
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147416110), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147416110), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void blur();
-        [DispId(-2147416095), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40)]
+        [DispId(-2147416095), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
-        [DispId(-2147416094), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40)]
+        [DispId(-2147416094), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         /// <summary>
         /// DispId 0x3e9 is a small positive id, unlike the negative ids above, so it is not in the
         /// same id range as the shared element members.
         /// </summary>
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x3e9)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x3e9)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object createControlRange();
     }

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Same dispatch-only shape as the caption interface; only the Guid differs, so the DispIds
     /// above must stay in step with it.
     /// </summary>
-    [ComImport, TypeLibType(0x1010), Guid("3050F536-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("3050F536-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DispIHTMLTableCell
     {
         /// <summary>
@@ -37,23 +37,23 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// Hidden members (TypeLibFunc 0x40) keep their DispIds; removing the flag changes only
         /// type library visibility.
         /// </summary>
-        [DispId(-2147417079), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40)]
+        [DispId(-2147417079), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147417076), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147417076), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
-        [TypeLibFunc(0x40), DispId(-2147416112), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147416112), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void focus();
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40), DispId(-2147416110)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147416110)]
         void blur();
-        [DispId(-2147416095), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40)]
+        [DispId(-2147416095), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147416094)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147416094)]
         void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         /// <summary>
         /// Returns a raw IDispatch object; callers must cast or late-bind to use it.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x3e9), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(0x3e9), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object createControlRange();
     }

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Column element interface exposes fewer members than the caption and cell, with no focus,
     /// blur, filter or control range ids.
     /// </summary>
-    [ComImport, InterfaceType(2), Guid("3050F533-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(0x1010)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F533-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLTableCol
     {
         /// <summary>
@@ -34,12 +34,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void insertAdjacentHTML([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string html);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147417079)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147417079)]
         void click();
         /// <summary>
         /// Hidden member, reached only by its DispId.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417076), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Row interface adds insertCell and deleteCell to the shared element members, with small
     /// positive DispIds 0x3eb and 0x3ec.
     /// </summary>
-    [ComImport, TypeLibType(0x1010), InterfaceType(2), Guid("3050F535-98B5-11CF-BB82-00AA00BDCE0B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F535-98B5-11CF-BB82-00AA00BDCE0B")]
     public interface DispIHTMLTableRow
     {
         [DispId(-2147417611), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -29,9 +29,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void insertAdjacentHTML([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string html);
         [DispId(-2147417081), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
-        [DispId(-2147417079), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+        [DispId(-2147417079), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void click();
-        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(0x40), DispId(-2147417076)]
+        [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
         /// <summary>

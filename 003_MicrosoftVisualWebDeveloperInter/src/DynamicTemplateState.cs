@@ -5,7 +5,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
 	/// State passed to the dynamic-template and master-page methods of the designer document.
 	/// Nothing in the project calls its members, so none are declared.
 	/// </summary>
-	[Guid("2A436A6C-FE4F-44B5-BC6C-633FF43DB78A"), TypeLibType(4160), ComImport]
+	[Guid("2A436A6C-FE4F-44B5-BC6C-633FF43DB78A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface DynamicTemplateState
 	{
 	}
@@ -15,7 +15,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
 	/// Type of IDesignerDocument.InternalService. Nothing in the project calls its members, so none
 	/// are declared.
 	/// </summary>
-	[Guid("4E66EF93-0AAA-4EFC-A3E4-4D6678C55FC9"), TypeLibType(4160), ComImport]
+	[Guid("4E66EF93-0AAA-4EFC-A3E4-4D6678C55FC9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface IInternalService
 	{
 	}

@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// loading events.
     /// </summary>
     // Newly generated IID: the project holds none for this interface.
-    [ComImport, TypeLibType(((short) 0x1010)), Guid("D3A821D3-5A10-4132-BFEB-8DE9545DE8FF"), InterfaceType(2)]
+    [ComImport, TypeLibType(((short) 0x1010)), Guid("D3A821D3-5A10-4132-BFEB-8DE9545DE8FF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLImgEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147418102)]
@@ -62,11 +62,11 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void onblur();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1016)]
         void onresize();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(-609)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-609)]
         void onreadystatechange();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(1003)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1003)]
         void onload();
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(1002)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1002)]
         void onerror();
         // Unused DispId chosen: the project holds none for this event.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1020)]

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// each handler to the source's connection point.
     /// </summary>
     [ComEventInterface(typeof(HTMLInputImageEvents), typeof(HTMLInputImageEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface HTMLInputImageEvents_Event
     {

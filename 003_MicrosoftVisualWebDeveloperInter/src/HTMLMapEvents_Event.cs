@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// handler to the source's connection point.
     /// </summary>
     [ComEventInterface(typeof(HTMLMapEvents), typeof(HTMLMapEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface HTMLMapEvents_Event
     {

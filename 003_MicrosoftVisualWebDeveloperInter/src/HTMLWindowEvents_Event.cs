@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// handler to the source's connection point.
     /// </summary>
     [ComEventInterface(typeof(HTMLWindowEvents), typeof(HTMLWindowEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface HTMLWindowEvents_Event
     {

@@ -9,8 +9,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// event arriving. TypeLibType 4112 is FDispatchable plus FHidden.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4112)))]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [GuidAttribute("3050F2A7-98B5-11CF-BB82-00AA00BDCE0B")]
     public interface HTMLInputTextElementEvents {
         
@@ -21,7 +21,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418102)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onhelp();
         
         [PreserveSigAttribute()]
@@ -38,7 +38,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [PreserveSigAttribute()]
         [DispIdAttribute(-603)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onkeypress();
         
         [PreserveSigAttribute()]
@@ -75,7 +75,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418095)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onfilterchange();
         
         [PreserveSigAttribute()]
@@ -84,52 +84,52 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418108)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onbeforeupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418107)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onafterupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418099)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onerrorupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418106)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onrowexit();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418105)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onrowenter();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418098)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondatasetchanged();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418097)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondataavailable();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418096)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondatasetcomplete();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418111)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onfocus();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418112)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onblur();
         
         /// <summary>
@@ -142,12 +142,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(1001)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onchange();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(1006)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onselect();
     }
 }

@@ -8,8 +8,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// DispId and the Guid must stay exactly as given.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4112)))]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [GuidAttribute("3050F329-98B5-11CF-BB82-00AA00BDCE0B")]
     public interface HTMLLabelEvents {
         
@@ -19,7 +19,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418102)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onhelp();
         
         [PreserveSigAttribute()]
@@ -36,7 +36,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [PreserveSigAttribute()]
         [DispIdAttribute(-603)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onkeypress();
         
         [PreserveSigAttribute()]
@@ -73,7 +73,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418095)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onfilterchange();
         
         [PreserveSigAttribute()]
@@ -82,42 +82,42 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418108)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onbeforeupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418107)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onafterupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418099)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onerrorupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418106)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onrowexit();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418105)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onrowenter();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418098)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondatasetchanged();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418097)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondataavailable();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418096)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondatasetcomplete();
     }
 }

@@ -8,8 +8,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// Guid must not, or the affected events silently stop arriving.
     /// </summary>
     [ComImportAttribute()]
-    [TypeLibTypeAttribute(((short)(4112)))]
-    [InterfaceTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [GuidAttribute("3050F3CC-98B5-11CF-BB82-00AA00BDCE0B")]
     public interface HTMLLinkElementEvents {
         
@@ -19,7 +19,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418102)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onhelp();
         
         [PreserveSigAttribute()]
@@ -32,7 +32,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-603)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onkeypress();
         
         [PreserveSigAttribute()]
@@ -69,7 +69,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418095)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onfilterchange();
         
         [PreserveSigAttribute()]
@@ -78,42 +78,42 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418108)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onbeforeupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418107)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onafterupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418099)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onerrorupdate();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418106)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         bool onrowexit();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418105)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onrowenter();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418098)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondatasetchanged();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418097)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondataavailable();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(-2147418096)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void ondatasetcomplete();
         
         /// <summary>
@@ -122,7 +122,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [PreserveSigAttribute()]
         [DispIdAttribute(-609)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onreadystatechange();
         
         /// <summary>
@@ -131,12 +131,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// </summary>
         [PreserveSigAttribute()]
         [DispIdAttribute(1003)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onload();
         
         [PreserveSigAttribute()]
         [DispIdAttribute(1002)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onerror();
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("46DA1C0A-D4E1-466B-9A86-DDAD942FE270")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class RuleStyleClass : global::Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage.IHTMLRuleStyle, global::Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage.RuleStyle
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("AB28576D-2D08-4EEB-884B-D2CAF0440D40"), ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [Guid("AB28576D-2D08-4EEB-884B-D2CAF0440D40"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class StyleClass : IHTMLStyle, Style
     {
         /// <summary>
@@ -20,12 +20,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public virtual extern object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417609)]
         public virtual extern bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147414104), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147414104), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string toString();
     }
 
-    [Guid("E133D6A5-36FE-4B82-885E-BC0A504B3ACF"), ComImport, TypeLibType(0x1040), DefaultMember("text")]
+    [Guid("E133D6A5-36FE-4B82-885E-BC0A504B3ACF"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("text")]
     public interface StyleLength
     {
         [DispId(0)]
@@ -62,7 +62,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         }
     }
 
-    [Guid("ACC24F37-8E8B-4594-B4C4-87D04B95F398"), TypeLibType(2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("ACC24F37-8E8B-4594-B4C4-87D04B95F398"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class StyleSheetClass : IHTMLStyleSheet, StyleSheet
     {
         /// <summary>
@@ -86,14 +86,14 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public virtual extern void removeRule([In] int lIndex);
     }
 
-    [Guid("E36765B0-3F21-4088-9F4B-F36911910494"), DefaultMember("item"), ComImport, TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [Guid("E36765B0-3F21-4088-9F4B-F36911910494"), DefaultMember("item"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class StyleSheetsCollectionClass : IHTMLStyleSheetsCollection, StyleSheetsCollection, IEnumerable
     {
         /// <summary>
         /// Enumeration is DISPID_NEWENUM (-4); the custom marshaler wraps the COM IEnumVARIANT so
         /// that foreach works over the style sheets.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

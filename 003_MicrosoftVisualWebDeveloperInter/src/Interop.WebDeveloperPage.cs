@@ -37,7 +37,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
 	/// DispId; each DispId must match the COM server exactly, while member order here is free to
 	/// change.
 	/// </summary>
-	[Guid("F3EA1EEB-10C7-4E0C-B611-1EDAAC8DB26C"), TypeLibType(4160), ComImport]
+	[Guid("F3EA1EEB-10C7-4E0C-B611-1EDAAC8DB26C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface IDesignerDocument
 	{
 		[DispId(1101)]
@@ -165,9 +165,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
 		[DispId(1140)]
 		IInternalService InternalService
 		{
-			// TypeLibFunc(64) marks the getter as hidden in the type library; it is still callable
+			// TypeLibFunc(TypeLibFuncFlags.FHidden) marks the getter as hidden in the type library; it is still callable
 			// from here.
-			[TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1140)][return: MarshalAs(UnmanagedType.Interface)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1140)][return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
 		[DispId(1141)]

@@ -43,24 +43,24 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void insertAdjacentHTML([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string html);
         [DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417079)]
         void click();
         [DispId(-2147417076)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
         [DispId(-2147416112)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void focus();
         [DispId(-2147416110)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void blur();
         [DispId(-2147416095)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         [DispId(-2147416094)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
         /// <summary>
         /// Members marked TypeLibFunc 0x40 are hidden in the type library. They are still callable
@@ -68,7 +68,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// </summary>
         [DispId(1001)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object createControlRange();
         [DispId(7005)]
         void select();
@@ -104,10 +104,10 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(-2147417079)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417076)]
         string toString();
         /// <summary>
@@ -148,10 +148,10 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(-2147417079)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
         [DispId(-2147417076)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }
@@ -175,9 +175,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [DispId(-2147417081)]
         void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
         [DispId(-2147417079)]
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void click();
-        [TypeLibFunc((short)0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-2147417076)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();

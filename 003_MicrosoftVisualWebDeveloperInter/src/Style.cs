@@ -27,7 +27,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147417609)]
         bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147414104), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-2147414104), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string toString();
     }
@@ -75,7 +75,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     [Guid("3A5F3793-595D-4A39-AFE8-3EB0CEFFAAC8"), DefaultMember("item"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHTMLStyleSheetsCollection
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(0x41)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]

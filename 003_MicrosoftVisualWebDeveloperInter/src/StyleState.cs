@@ -12,7 +12,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// member, including a lone getter or setter, shifts every later slot and sends calls to the
     /// wrong function. Late-bound IDispatch callers use the DispIds instead.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("31597583-D615-4A1B-BD83-0B43D579A5DC")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31597583-D615-4A1B-BD83-0B43D579A5DC")]
     public interface StyleState
     {
         [DispId(1000)]
@@ -57,7 +57,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// FDisplayBind (16). These are type library flags and do not change marshaling.
         /// </summary>
         [DispId(1008)]
-        int propertyCount { [TypeLibFunc((short)20), DispId(1008)] get; }
+        int propertyCount { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1008)] get; }
 
         /// <summary>
         /// The returned StyleState comes back as an interface pointer wrapped in a runtime callable
@@ -91,27 +91,27 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// nothing is marshaled back to the caller.
         /// </summary>
         [DispId(1100)]
-        string fontFamily { [TypeLibFunc((short)20), DispId(1100)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1100)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string fontFamily { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1100)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1100)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1101)]
-        string fontStyle { [TypeLibFunc((short)20), DispId(1101)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1101)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string fontStyle { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1101)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1101)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// System.Boolean in a COM interface marshals as VARIANT_BOOL by default: 2 bytes, with
         /// true sent as -1 and false as 0.
         /// </summary>
         [DispId(1102)]
-        bool fontVariant { [TypeLibFunc((short)20), DispId(1102)] get; [TypeLibFunc((short)20), DispId(1102)] set; }
+        bool fontVariant { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1102)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1102)] set; }
 
         [DispId(1103)]
-        int fontWeight { [TypeLibFunc((short)20), DispId(1103)] get; [TypeLibFunc((short)20), DispId(1103)] set; }
+        int fontWeight { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1103)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1103)] set; }
 
         /// <summary>
         /// StyleLength crosses as an interface pointer. Assigning null passes a null pointer, and
         /// the response to that is up to the implementing object.
         /// </summary>
         [DispId(1104)]
-        StyleLength fontSize { [TypeLibFunc((short)20), DispId(1104)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1104)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength fontSize { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1104)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1104)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         /// <summary>
         /// OLE_COLOR marshals as a plain 4-byte unsigned value; ComAliasName only records the type
@@ -120,202 +120,202 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// RGB value.
         /// </summary>
         [DispId(1105), ComAliasName("stdole.OLE_COLOR")]
-        uint color { [TypeLibFunc((short)20), DispId(1105)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)20), DispId(1105)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint color { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1105)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1105)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         [DispId(1106), ComAliasName("stdole.OLE_COLOR")]
-        uint backgroundColor { [TypeLibFunc((short)20), DispId(1106)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)20), DispId(1106)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint backgroundColor { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1106)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1106)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         [DispId(1107)]
-        string backgroundImage { [TypeLibFunc((short)20), DispId(1107)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1107)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string backgroundImage { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1107)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1107)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1108)]
-        string backgroundRepeat { [TypeLibFunc((short)20), DispId(1108)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1108)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string backgroundRepeat { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1108)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1108)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1109)]
-        string backgroundAttachment { [TypeLibFunc((short)20), DispId(1109)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1109)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string backgroundAttachment { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1109)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1109)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1110)]
-        StyleLength backgroundPositionX { [TypeLibFunc((short)20), DispId(1110)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1110)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength backgroundPositionX { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1110)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1110)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1111)]
-        StyleLength backgroundPositionY { [TypeLibFunc((short)20), DispId(1111)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1111)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength backgroundPositionY { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1111)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1111)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1112)]
-        bool textDecorationUnderline { [TypeLibFunc((short)20), DispId(1112)] get; [TypeLibFunc((short)20), DispId(1112)] set; }
+        bool textDecorationUnderline { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1112)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1112)] set; }
 
         [DispId(1113)]
-        bool textDecorationOverline { [TypeLibFunc((short)20), DispId(1113)] get; [TypeLibFunc((short)20), DispId(1113)] set; }
+        bool textDecorationOverline { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1113)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1113)] set; }
 
         /// <summary>
         /// The order of DispId and TypeLibFunc inside an accessor's attribute list has no effect on
         /// binding. Only the member's position and its DispId value count.
         /// </summary>
         [DispId(1114)]
-        bool textDecorationLineThrough { [DispId(1114), TypeLibFunc((short)20)] get; [DispId(1114), TypeLibFunc((short)20)] set; }
+        bool textDecorationLineThrough { [DispId(1114), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; [DispId(1114), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         [DispId(1115)]
-        bool textDecorationBlink { [DispId(1115), TypeLibFunc((short)20)] get; [DispId(1115), TypeLibFunc((short)20)] set; }
+        bool textDecorationBlink { [DispId(1115), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; [DispId(1115), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         [DispId(1116)]
-        string textTransform { [TypeLibFunc((short)20), DispId(1116)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1116)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string textTransform { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1116)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1116)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1117)]
-        StyleLength wordSpacing { [TypeLibFunc((short)20), DispId(1117)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1117)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength wordSpacing { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1117)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1117)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1118)]
-        StyleLength letterSpacing { [TypeLibFunc((short)20), DispId(1118)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1118)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength letterSpacing { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1118)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1118)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1119)]
-        StyleLength verticalAlign { [TypeLibFunc((short)20), DispId(1119)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1119)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength verticalAlign { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1119)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1119)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1120)]
-        string textAlign { [TypeLibFunc((short)20), DispId(1120)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1120)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string textAlign { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1120)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1120)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1121)]
-        StyleLength textIndent { [TypeLibFunc((short)20), DispId(1121)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1121)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength textIndent { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1121)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1121)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1122)]
-        StyleLength lineHeight { [TypeLibFunc((short)20), DispId(1122)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1122)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength lineHeight { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1122)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1122)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1123)]
-        StyleLength marginTop { [TypeLibFunc((short)20), DispId(1123)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1123)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength marginTop { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1123)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1123)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1124)]
-        StyleLength marginRight { [TypeLibFunc((short)20), DispId(1124)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1124)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength marginRight { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1124)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1124)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1125)]
-        StyleLength marginBottom { [TypeLibFunc((short)20), DispId(1125)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1125)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength marginBottom { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1125)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1125)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1126)]
-        StyleLength marginLeft { [TypeLibFunc((short)20), DispId(1126)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1126)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength marginLeft { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1126)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1126)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1127)]
-        StyleLength paddingTop { [TypeLibFunc((short)20), DispId(1127)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1127)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength paddingTop { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1127)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1127)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1128)]
-        StyleLength paddingRight { [TypeLibFunc((short)20), DispId(1128)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1128)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength paddingRight { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1128)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1128)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1129)]
-        StyleLength paddingBottom { [TypeLibFunc((short)20), DispId(1129)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1129)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength paddingBottom { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1129)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1129)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1130)]
-        StyleLength paddingLeft { [TypeLibFunc((short)20), DispId(1130)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1130)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength paddingLeft { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1130)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1130)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1131)]
-        StyleLength borderTopWidth { [TypeLibFunc((short)20), DispId(1131)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1131)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength borderTopWidth { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1131)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1131)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1132)]
-        StyleLength borderRightWidth { [TypeLibFunc((short)20), DispId(1132)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1132)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength borderRightWidth { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1132)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1132)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1133)]
-        StyleLength borderBottomWidth { [TypeLibFunc((short)20), DispId(1133)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1133)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength borderBottomWidth { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1133)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1133)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1134)]
-        StyleLength borderLeftWidth { [TypeLibFunc((short)20), DispId(1134)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1134)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength borderLeftWidth { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1134)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1134)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         /// <summary>
         /// Same OLE_COLOR layout as color. The four sides use DispIds 1135 to 1138 in top, right,
         /// bottom, left order, matching the width and style groups around them.
         /// </summary>
         [DispId(1135), ComAliasName("stdole.OLE_COLOR")]
-        uint borderTopColor { [TypeLibFunc((short)20), DispId(1135)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)20), DispId(1135)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint borderTopColor { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1135)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1135)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         [DispId(1136), ComAliasName("stdole.OLE_COLOR")]
-        uint borderRightColor { [TypeLibFunc((short)20), DispId(1136)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)20), DispId(1136)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint borderRightColor { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1136)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1136)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         [DispId(1137), ComAliasName("stdole.OLE_COLOR")]
-        uint borderBottomColor { [TypeLibFunc((short)20), DispId(1137)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)20), DispId(1137)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint borderBottomColor { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1137)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1137)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         [DispId(1138), ComAliasName("stdole.OLE_COLOR")]
-        uint borderLeftColor { [TypeLibFunc((short)20), DispId(1138)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)20), DispId(1138)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint borderLeftColor { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1138)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1138)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         [DispId(1139)]
-        string borderTopStyle { [TypeLibFunc((short)20), DispId(1139)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1139)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string borderTopStyle { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1139)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1139)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1140)]
-        string borderRightStyle { [TypeLibFunc((short)20), DispId(1140)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1140)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string borderRightStyle { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1140)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1140)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1141)]
-        string borderBottomStyle { [TypeLibFunc((short)20), DispId(1141)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1141)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string borderBottomStyle { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1141)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1141)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1142)]
-        string borderLeftStyle { [TypeLibFunc((short)20), DispId(1142)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1142)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string borderLeftStyle { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1142)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1142)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1143)]
-        string borderCollapse { [TypeLibFunc((short)20), DispId(1143)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1143)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string borderCollapse { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1143)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1143)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1144)]
-        StyleLength width { [TypeLibFunc((short)20), DispId(1144)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1144)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength width { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1144)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1144)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1145)]
-        StyleLength height { [TypeLibFunc((short)20), DispId(1145)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1145)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength height { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1145)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1145)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         /// <summary>
         /// Early-bound calls reach this member through its vtable slot, and late-bound ones through
         /// DispId 1146. The C# name floatVal takes no part in either.
         /// </summary>
         [DispId(1146)]
-        string floatVal { [TypeLibFunc((short)20), DispId(1146)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1146)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string floatVal { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1146)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1146)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1147)]
-        bool clearLeft { [TypeLibFunc((short)20), DispId(1147)] get; [DispId(1147), TypeLibFunc((short)20)] set; }
+        bool clearLeft { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1147)] get; [DispId(1147), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         [DispId(1148)]
-        bool clearRight { [DispId(1148), TypeLibFunc((short)20)] get; [TypeLibFunc((short)20), DispId(1148)] set; }
+        bool clearRight { [DispId(1148), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1148)] set; }
 
         [DispId(1149)]
-        string display { [TypeLibFunc((short)20), DispId(1149)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1149)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string display { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1149)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1149)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1150)]
-        string whiteSpace { [TypeLibFunc((short)20), DispId(1150)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1150)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string whiteSpace { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1150)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1150)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1151)]
-        string listStyleType { [TypeLibFunc((short)20), DispId(1151)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1151)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string listStyleType { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1151)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1151)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1152)]
-        string listStyleImage { [TypeLibFunc((short)20), DispId(1152)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1152)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string listStyleImage { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1152)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1152)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1153)]
-        string listStylePosition { [TypeLibFunc((short)20), DispId(1153)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1153)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string listStylePosition { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1153)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1153)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1154)]
-        string position { [TypeLibFunc((short)20), DispId(1154)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1154)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string position { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1154)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1154)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1155)]
-        StyleLength left { [TypeLibFunc((short)20), DispId(1155)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1155)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength left { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1155)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1155)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1156)]
-        StyleLength top { [TypeLibFunc((short)20), DispId(1156)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1156)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength top { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1156)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1156)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1157)]
-        StyleLength right { [TypeLibFunc((short)20), DispId(1157)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1157)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength right { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1157)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1157)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1158)]
-        StyleLength bottom { [TypeLibFunc((short)20), DispId(1158)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1158)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength bottom { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1158)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1158)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1159)]
-        string overflow { [TypeLibFunc((short)20), DispId(1159)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1159)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string overflow { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1159)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1159)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1160)]
-        StyleLength clipTop { [TypeLibFunc((short)20), DispId(1160)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1160)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength clipTop { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1160)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1160)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1161)]
-        StyleLength clipLeft { [TypeLibFunc((short)20), DispId(1161)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1161)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength clipLeft { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1161)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1161)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1162)]
-        StyleLength clipRight { [TypeLibFunc((short)20), DispId(1162)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1162)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength clipRight { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1162)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1162)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1163)]
-        StyleLength clipBottom { [TypeLibFunc((short)20), DispId(1163)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1163)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength clipBottom { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1163)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1163)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1164)]
-        StyleLength zIndex { [TypeLibFunc((short)20), DispId(1164)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc((short)20), DispId(1164)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        StyleLength zIndex { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1164)] [return: MarshalAs(UnmanagedType.Interface)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1164)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1165)]
-        string visibility { [TypeLibFunc((short)20), DispId(1165)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1165)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string visibility { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1165)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1165)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1166)]
-        string cursor { [TypeLibFunc((short)20), DispId(1166)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1166)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string cursor { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1166)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1166)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// TypeLibFunc 84 is 20 plus FHidden (64). The member is hidden from type library browsers
@@ -323,96 +323,96 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// member.
         /// </summary>
         [DispId(1167), ComAliasName("stdole.OLE_COLOR")]
-        uint ncssBordercolorlight { [TypeLibFunc((short)84), DispId(1167)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)84), DispId(1167)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint ncssBordercolorlight { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(1167)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(1167)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         [DispId(1168), ComAliasName("stdole.OLE_COLOR")]
-        uint ncssBordercolordark { [TypeLibFunc((short)84), DispId(1168)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc((short)84), DispId(1168)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
+        uint ncssBordercolordark { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(1168)] [return: ComAliasName("stdole.OLE_COLOR")] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(1168)] [param: In, ComAliasName("stdole.OLE_COLOR")] set; }
 
         /// <summary>
         /// Plain 4-byte integer, passed by value with no MarshalAs needed.
         /// </summary>
         [DispId(1169)]
-        int ncssTableCellspacing { [TypeLibFunc((short)20), DispId(1169)] get; [DispId(1169), TypeLibFunc((short)20)] set; }
+        int ncssTableCellspacing { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1169)] get; [DispId(1169), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         [DispId(1170)]
-        int ncssLang { [TypeLibFunc((short)20), DispId(1170)] get; [TypeLibFunc((short)20), DispId(1170)] set; }
+        int ncssLang { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1170)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1170)] set; }
 
         [DispId(1171)]
-        string ncssTextValign { [TypeLibFunc((short)20), DispId(1171)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1171)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ncssTextValign { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1171)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1171)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1172)]
-        string ncssTblAlign { [TypeLibFunc((short)20), DispId(1172)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1172)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ncssTblAlign { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1172)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1172)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1173)]
-        bool ncssNobr { [TypeLibFunc((short)20), DispId(1173)] get; [DispId(1173), TypeLibFunc((short)20)] set; }
+        bool ncssNobr { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1173)] get; [DispId(1173), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         [DispId(1174)]
-        bool ncssSub { [DispId(1174), TypeLibFunc((short)20)] get; [DispId(1174), TypeLibFunc((short)20)] set; }
+        bool ncssSub { [DispId(1174), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; [DispId(1174), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         [DispId(1175)]
-        bool ncssSup { [TypeLibFunc((short)20), DispId(1175)] get; [DispId(1175), TypeLibFunc((short)20)] set; }
+        bool ncssSup { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1175)] get; [DispId(1175), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         /// <summary>
         /// Hidden in the type library through TypeLibFunc 84, like ncssBordercolorlight. The slot
         /// and DispId rules still apply.
         /// </summary>
         [DispId(1176)]
-        int ncssXime { [TypeLibFunc((short)84), DispId(1176)] get; [TypeLibFunc((short)84), DispId(1176)] set; }
+        int ncssXime { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(1176)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(1176)] set; }
 
         [DispId(1177)]
-        string bididir { [TypeLibFunc((short)20), DispId(1177)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1177)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string bididir { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1177)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1177)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1178)]
-        string ncssHyperlink { [TypeLibFunc((short)20), DispId(1178)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1178)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ncssHyperlink { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1178)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1178)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1179)]
-        string ncssBookmark { [TypeLibFunc((short)20), DispId(1179)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1179)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ncssBookmark { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1179)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1179)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// Hidden through TypeLibFunc 84. The bool marshals as VARIANT_BOOL like the other flag
         /// properties.
         /// </summary>
         [DispId(1180)]
-        bool ncssDynanim { [DispId(1180), TypeLibFunc((short)84)] get; [TypeLibFunc((short)84), DispId(1180)] set; }
+        bool ncssDynanim { [DispId(1180), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind | TypeLibFuncFlags.FHidden), DispId(1180)] set; }
 
         [DispId(1181)]
-        bool ncssSamp { [DispId(1181), TypeLibFunc((short)20)] get; [TypeLibFunc((short)20), DispId(1181)] set; }
+        bool ncssSamp { [DispId(1181), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1181)] set; }
 
         [DispId(1182)]
-        bool ncssDfn { [TypeLibFunc((short)20), DispId(1182)] get; [TypeLibFunc((short)20), DispId(1182)] set; }
+        bool ncssDfn { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1182)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1182)] set; }
 
         [DispId(1183)]
-        bool ncssStrong { [TypeLibFunc((short)20), DispId(1183)] get; [DispId(1183), TypeLibFunc((short)20)] set; }
+        bool ncssStrong { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1183)] get; [DispId(1183), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] set; }
 
         [DispId(1184)]
-        bool ncssEm { [TypeLibFunc((short)20), DispId(1184)] get; [TypeLibFunc((short)20), DispId(1184)] set; }
+        bool ncssEm { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1184)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1184)] set; }
 
         [DispId(1185)]
-        bool ncssCite { [TypeLibFunc((short)20), DispId(1185)] get; [TypeLibFunc((short)20), DispId(1185)] set; }
+        bool ncssCite { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1185)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1185)] set; }
 
         [DispId(1186)]
-        bool ncssVar { [TypeLibFunc((short)20), DispId(1186)] get; [TypeLibFunc((short)20), DispId(1186)] set; }
+        bool ncssVar { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1186)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1186)] set; }
 
         [DispId(1187)]
-        bool ncssKbd { [DispId(1187), TypeLibFunc((short)20)] get; [TypeLibFunc((short)20), DispId(1187)] set; }
+        bool ncssKbd { [DispId(1187), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1187)] set; }
 
         [DispId(1188)]
-        bool ncssCode { [TypeLibFunc((short)20), DispId(1188)] get; [TypeLibFunc((short)20), DispId(1188)] set; }
+        bool ncssCode { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1188)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1188)] set; }
 
         [DispId(1189)]
-        string ncssSpanclass { [TypeLibFunc((short)20), DispId(1189)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1189)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ncssSpanclass { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1189)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1189)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1190)]
-        string ncssLabelfor { [TypeLibFunc((short)20), DispId(1190)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1190)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ncssLabelfor { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1190)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1190)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1191)]
-        string ncssSpandir { [TypeLibFunc((short)20), DispId(1191)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc((short)20), DispId(1191)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ncssSpandir { [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1191)] [return: MarshalAs(UnmanagedType.BStr)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1191)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// Last member, so new members can only be added after it without moving existing slots,
         /// and only if the type library places them there too.
         /// </summary>
         [DispId(1192)]
-        bool ncssBdo { [DispId(1192), TypeLibFunc((short)20)] get; [TypeLibFunc((short)20), DispId(1192)] set; }
+        bool ncssBdo { [DispId(1192), TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; [TypeLibFunc(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind), DispId(1192)] set; }
     }
 }

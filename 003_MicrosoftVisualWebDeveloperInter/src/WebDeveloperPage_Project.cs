@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 {
 	/// <summary>Interface DispIHTMLDivElement</summary>
-	[ComImport, Guid("3050F50C-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType((short)2), TypeLibType((short)0x1010)]
+	[ComImport, Guid("3050F50C-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface DispIHTMLDivElement
 	{
 #pragma warning disable 108,114
@@ -75,7 +75,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		/// </summary>
 		[DispId(-2147417079)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void click();
 
 		/// <summary>
@@ -84,13 +84,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		/// </summary>
 		[DispId(-2147417076)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string toString();
 
 	}
 	/// <summary>Interface DispIHTMLEmbedElement</summary>
-	[ComImport, TypeLibType((short)0x1010), Guid("3050F52E-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType((short)2)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("3050F52E-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface DispIHTMLEmbedElement
 	{
 		/// <summary>
@@ -129,12 +129,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 
 		[DispId(-2147417079)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void click();
 
 		[DispId(-2147417076)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string toString();
 
@@ -144,10 +144,10 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		/// those interfaces does not add them.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x40), DispId(-2147416112)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147416112)]
 		void focus();
 
-		[TypeLibFunc((short)0x40), DispId(-2147416110), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147416110), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void blur();
 
 		/// <summary>
@@ -155,18 +155,18 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		/// unsuitable filters at run time, not at compile time.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416095)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 
 		/// <summary>
 		/// removeFilter must receive the same COM object that was given to addFilter, since a new
 		/// wrapper for an equal filter is a different pointer.
 		/// </summary>
-		[TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416094)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416094)]
 		void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 	}
 	/// <summary>Interface DispIHTMLFieldSetElement</summary>
-	[ComImport, Guid("3050F545-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short)0x1010), InterfaceType((short)2)]
+	[ComImport, Guid("3050F545-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface DispIHTMLFieldSetElement
 	{
 		/// <summary>
@@ -195,36 +195,36 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		[DispId(-2147417081), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
 
-		[TypeLibFunc((short)0x40), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void click();
 
-		[TypeLibFunc((short)0x40), DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string toString();
 
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416112), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416112), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void focus();
 
-		[TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416110)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416110)]
 		void blur();
 
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416095), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416095), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(-2147416094)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147416094)]
 		void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 
 		/// <summary>
 		/// createControlRange is declared only on this interface and returns a bare IDispatch; the
 		/// caller must cast it to a specific range interface before using its members.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short)0x40), DispId(1001)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1001)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object createControlRange();
 
 	}
 	/// <summary>Interface DispIHTMLFontElement</summary>
-	[ComImport, Guid("3050F512-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType((short)2), TypeLibType((short)0x1010)]
+	[ComImport, Guid("3050F512-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface DispIHTMLFontElement
 	{
 		/// <summary>
@@ -253,15 +253,15 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		[DispId(-2147417081), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
 
-		[TypeLibFunc((short)0x40), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void click();
 
-		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076), TypeLibFunc((short)0x40)]
+		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417076), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string toString();
 	}
 	/// <summary>Interface DispIHTMLFrameElement</summary>
-	[ComImport, Guid("3050F513-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType((short)2), TypeLibType((short)0x1010)]
+	[ComImport, Guid("3050F513-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface DispIHTMLFrameElement
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417611)]
@@ -293,7 +293,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		[DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void click();
 
-		[TypeLibFunc((short)0x40), DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147417076), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string toString();
 
@@ -310,7 +310,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147416095)]
 		void addFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 
-		[DispId(-2147416094), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short)0x40)]
+		[DispId(-2147416094), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 	}
 #pragma warning restore 108,114

@@ -50,7 +50,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 	/// <summary>
 	/// Provides the external interface to a search event.
 	/// </summary>
-	[ComImport, Guid("561C5561-51EC-42B4-A26A-49C0479B6C3E"), TypeLibType((short)4288)]
+	[ComImport, Guid("561C5561-51EC-42B4-A26A-49C0479B6C3E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface SearchInfo
 	{
 		/// <summary>Gets or sets the text to replace or search for. </summary>
