@@ -43,45 +43,37 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// </summary>
         public void onkeydown()
         {
-            // The else branch only returns, so behaviour matches a plain null check.
             if (null != m_onkeydownDelegate) m_onkeydownDelegate();
-            else return;
         }
 
         public void onkeyup()
         {
             if (null != m_onkeyupDelegate) m_onkeyupDelegate();
-            else return;
         }
 
         public void onmouseout()
         {
             if (null != m_onmouseoutDelegate) m_onmouseoutDelegate();
-            else return;
         }
 
         public void onmouseover()
         {
             if (null != m_onmouseoverDelegate) m_onmouseoverDelegate();
-            else return;
         }
 
         public void onmousemove()
         {
             if (null != m_onmousemoveDelegate) m_onmousemoveDelegate();
-            else return;
         }
 
         public void onmousedown()
         {
             if (null != m_onmousedownDelegate) m_onmousedownDelegate();
-            else return;
         }
 
         public void onmouseup()
         {
             if (null != m_onmouseupDelegate) m_onmouseupDelegate();
-            else return;
         }
 
         /// <summary>
@@ -96,7 +88,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public void onfilterchange()
         {
             if (null != m_onfilterchangeDelegate) m_onfilterchangeDelegate();
-            else return;
         }
 
         public bool ondragstart()
@@ -120,7 +111,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public void onafterupdate()
         {
             if (null != m_onafterupdateDelegate) m_onafterupdateDelegate();
-            else return;
         }
 
         /// <summary>
@@ -144,25 +134,21 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public void onrowenter()
         {
             if (null != m_onrowenterDelegate) m_onrowenterDelegate();
-            else return;
         }
 
         public void ondatasetchanged()
         {
             if (null != m_ondatasetchangedDelegate) m_ondatasetchangedDelegate();
-            else return;
         }
 
         public void ondataavailable()
         {
             if (null != m_ondataavailableDelegate) m_ondataavailableDelegate();
-            else return;
         }
 
         public void ondatasetcomplete()
         {
             if (null != m_ondatasetcompleteDelegate) m_ondatasetcompleteDelegate();
-            else return;
         }
 
         /// <summary>
@@ -171,19 +157,16 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public void onfocus()
         {
             if (null != m_onfocusDelegate) m_onfocusDelegate();
-            else return;
         }
 
         public void onblur()
         {
             if (null != m_onblurDelegate) m_onblurDelegate();
-            else return;
         }
 
         public void onresize()
         {
             if (null != m_onresizeDelegate) m_onresizeDelegate();
-            else return;
         }
 
         /// <summary>
@@ -198,7 +181,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         public void onselect()
         {
             if (null != m_onselectDelegate) m_onselectDelegate();
-            else return;
         }
 
 

@@ -1,6 +1,3 @@
-#pragma warning disable CA1416
-#pragma warning disable SYSLIB1092 // MarshalAs attribute is not supported by source-generated marshalling
-
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 {
     using System.Runtime.InteropServices;
@@ -177,7 +175,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// setAttribute, this has no lFlags parameter, so no flag travels with the call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11000)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11000)]
         void setBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -191,7 +189,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11001)]
         object getBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -201,7 +199,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// This takes only the attribute name; there is no flag argument as on removeAttribute.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11002)]
         bool removeBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -358,7 +356,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// 2004 does not collide with it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11000)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11000)]
         void setBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -372,14 +370,14 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11001)]
         object getBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
                     string strAttributeName);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11002)]
         bool removeBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -522,7 +520,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// interfaces.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11000)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11000)]
         void setBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -536,19 +534,17 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11001)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11001)]
         object getBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
                     string strAttributeName);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11002)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11002)]
         bool removeBotAttribute(
                     [System.Runtime.InteropServices.InAttribute()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
                     string strAttributeName);
     }
 }
-
-#pragma warning restore 1591

@@ -56,15 +56,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             }
         }
         /// <summary>
-        /// Void events have nothing to report back. With no delegate set the call does nothing, and
-        /// the return inside the if only ends the method early.
+        /// Void events have nothing to report back. With no delegate set the call does nothing.
         /// </summary>
         public void onkeydown()
         {
             if (this.m_onkeydownDelegate != null)
             {
                 this.m_onkeydownDelegate();
-                return;
             }
         }
         public void onkeyup()
@@ -72,7 +70,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onkeyupDelegate != null)
             {
                 this.m_onkeyupDelegate();
-                return;
             }
         }
         public void onmouseout()
@@ -80,7 +77,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onmouseoutDelegate != null)
             {
                 this.m_onmouseoutDelegate();
-                return;
             }
         }
         public void onmouseover()
@@ -88,7 +84,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onmouseoverDelegate != null)
             {
                 this.m_onmouseoverDelegate();
-                return;
             }
         }
         public void onmousemove()
@@ -96,7 +91,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onmousemoveDelegate != null)
             {
                 this.m_onmousemoveDelegate();
-                return;
             }
         }
         public void onmousedown()
@@ -104,7 +98,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onmousedownDelegate != null)
             {
                 this.m_onmousedownDelegate();
-                return;
             }
         }
         public void onmouseup()
@@ -112,7 +105,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onmouseupDelegate != null)
             {
                 this.m_onmouseupDelegate();
-                return;
             }
         }
         /// <summary>
@@ -135,7 +127,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onfilterchangeDelegate != null)
             {
                 this.m_onfilterchangeDelegate();
-                return;
             }
         }
         /// <summary>
@@ -173,7 +164,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onafterupdateDelegate != null)
             {
                 this.m_onafterupdateDelegate();
-                return;
             }
         }
         public bool onerrorupdate()
@@ -203,7 +193,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_onrowenterDelegate != null)
             {
                 this.m_onrowenterDelegate();
-                return;
             }
         }
         public void ondatasetchanged()
@@ -211,7 +200,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_ondatasetchangedDelegate != null)
             {
                 this.m_ondatasetchangedDelegate();
-                return;
             }
         }
         public void ondataavailable()
@@ -219,7 +207,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_ondataavailableDelegate != null)
             {
                 this.m_ondataavailableDelegate();
-                return;
             }
         }
         public void ondatasetcomplete()
@@ -227,7 +214,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
             if (this.m_ondatasetcompleteDelegate != null)
             {
                 this.m_ondatasetcompleteDelegate();
-                return;
             }
         }
         /// <summary>

@@ -31,14 +31,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		}
 		/// <summary>
 		/// Events with no return value just invoke the handler when one is set and do nothing
-		/// otherwise; the return inside the if has no effect on the outcome.
+		/// otherwise.
 		/// </summary>
 		public void onkeydown()
 		{
 			if (m_onkeydownDelegate != null)
 			{
 				m_onkeydownDelegate();
-				return;
 			}
 		}
 		public void onkeyup()
@@ -46,7 +45,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onkeyupDelegate != null)
 			{
 				m_onkeyupDelegate();
-				return;
 			}
 		}
 		public void onmouseout()
@@ -54,7 +52,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmouseoutDelegate != null)
 			{
 				m_onmouseoutDelegate();
-				return;
 			}
 		}
 		public void onmouseover()
@@ -62,7 +59,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmouseoverDelegate != null)
 			{
 				m_onmouseoverDelegate();
-				return;
 			}
 		}
 		public void onmousemove()
@@ -70,7 +66,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmousemoveDelegate != null)
 			{
 				m_onmousemoveDelegate();
-				return;
 			}
 		}
 		public void onmousedown()
@@ -78,7 +73,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmousedownDelegate != null)
 			{
 				m_onmousedownDelegate();
-				return;
 			}
 		}
 		public void onmouseup()
@@ -86,7 +80,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmouseupDelegate != null)
 			{
 				m_onmouseupDelegate();
-				return;
 			}
 		}
 		public bool onselectstart()
@@ -98,7 +91,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onfilterchangeDelegate != null)
 			{
 				m_onfilterchangeDelegate();
-				return;
 			}
 		}
 		public bool ondragstart()
@@ -118,7 +110,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onafterupdateDelegate != null)
 			{
 				m_onafterupdateDelegate();
-				return;
 			}
 		}
 		public bool onerrorupdate()
@@ -134,7 +125,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onrowenterDelegate != null)
 			{
 				m_onrowenterDelegate();
-				return;
 			}
 		}
 		public void ondatasetchanged()
@@ -142,7 +132,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_ondatasetchangedDelegate != null)
 			{
 				m_ondatasetchangedDelegate();
-				return;
 			}
 		}
 		public void ondataavailable()
@@ -150,7 +139,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_ondataavailableDelegate != null)
 			{
 				m_ondataavailableDelegate();
-				return;
 			}
 		}
 		public void ondatasetcomplete()
@@ -158,7 +146,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_ondatasetcompleteDelegate != null)
 			{
 				m_ondatasetcompleteDelegate();
-				return;
 			}
 		}
 		public void onreadystatechange()
@@ -166,7 +153,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onreadystatechangeDelegate != null)
 			{
 				m_onreadystatechangeDelegate();
-				return;
 			}
 		}
 		public void onload()
@@ -174,7 +160,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onloadDelegate != null)
 			{
 				m_onloadDelegate();
-				return;
 			}
 		}
 		public void onerror()
@@ -182,7 +167,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onerrorDelegate != null)
 			{
 				m_onerrorDelegate();
-				return;
 			}
 		}
 		/// <summary>

@@ -1,5 +1,3 @@
-#pragma warning disable 1591
-
 namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
@@ -235,5 +233,3 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         }
     }
 }
-
-#pragma warning restore 1591

@@ -1,5 +1,3 @@
-#pragma warning disable CS0108
-
 namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     using System.Runtime.InteropServices;
 
@@ -12,19 +10,19 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         public bool onhelp() {
             // The && short-circuits, so the handler is never called when it is null and false is
             // returned; when one is attached, its own answer is passed through unchanged.
-            return !((this.m_onhelpDelegate == null)) && this.m_onhelpDelegate();
+            return this.m_onhelpDelegate != null && this.m_onhelpDelegate();
         }
 
         public bool onclick() {
-            return !((this.m_onclickDelegate == null)) && this.m_onclickDelegate();
+            return this.m_onclickDelegate != null && this.m_onclickDelegate();
         }
 
         public bool ondblclick() {
-            return !((this.m_ondblclickDelegate == null)) && this.m_ondblclickDelegate();
+            return this.m_ondblclickDelegate != null && this.m_ondblclickDelegate();
         }
 
         public bool onkeypress() {
-            return !((this.m_onkeypressDelegate == null)) && this.m_onkeypressDelegate();
+            return this.m_onkeypressDelegate != null && this.m_onkeypressDelegate();
         }
 
         /// <summary>
@@ -78,7 +76,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         public bool onselectstart() {
             // Whether an element's default selection behaviour is kept or cancelled depends on the
             // handler's answer, so a missing handler always reports false.
-            return !((this.m_onselectstartDelegate == null)) && this.m_onselectstartDelegate();
+            return this.m_onselectstartDelegate != null && this.m_onselectstartDelegate();
         }
 
         public void onfilterchange() {
@@ -90,7 +88,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         public bool ondragstart() {
             // As with selection start, the drag start answer comes solely from the handler, or
             // false when there is none.
-            return !((this.m_ondragstartDelegate == null)) && this.m_ondragstartDelegate();
+            return this.m_ondragstartDelegate != null && this.m_ondragstartDelegate();
         }
 
         /// <summary>
@@ -98,7 +96,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// the result is false.
         /// </summary>
         public bool onbeforeupdate() {
-            return !((this.m_onbeforeupdateDelegate == null)) && this.m_onbeforeupdateDelegate();
+            return this.m_onbeforeupdateDelegate != null && this.m_onbeforeupdateDelegate();
         }
 
         public void onafterupdate() {
@@ -111,12 +109,12 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// An update error returns the handler's answer, or false if none is attached.
         /// </summary>
         public bool onerrorupdate() {
-            return !((this.m_onerrorupdateDelegate == null)) && this.m_onerrorupdateDelegate();
+            return this.m_onerrorupdateDelegate != null && this.m_onerrorupdateDelegate();
         }
 
         public bool onrowexit() {
             // Leaving a row returns the handler's answer, or false if none is attached.
-            return !((this.m_onrowexitDelegate == null)) && this.m_onrowexitDelegate();
+            return this.m_onrowexitDelegate != null && this.m_onrowexitDelegate();
         }
 
         public void onrowenter() {

@@ -41,7 +41,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onkeydownDelegate != null)
 			{
 				m_onkeydownDelegate();
-				return;
 			}
 		}
 
@@ -50,7 +49,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onkeyupDelegate != null)
 			{
 				m_onkeyupDelegate();
-				return;
 			}
 		}
 
@@ -59,7 +57,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmouseoutDelegate != null)
 			{
 				m_onmouseoutDelegate();
-				return;
 			}
 		}
 
@@ -68,7 +65,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmouseoverDelegate != null)
 			{
 				m_onmouseoverDelegate();
-				return;
 			}
 		}
 
@@ -77,7 +73,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmousemoveDelegate != null)
 			{
 				m_onmousemoveDelegate();
-				return;
 			}
 		}
 
@@ -86,7 +81,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmousedownDelegate != null)
 			{
 				m_onmousedownDelegate();
-				return;
 			}
 		}
 
@@ -95,7 +89,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onmouseupDelegate != null)
 			{
 				m_onmouseupDelegate();
-				return;
 			}
 		}
 
@@ -112,7 +105,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onfilterchangeDelegate != null)
 			{
 				m_onfilterchangeDelegate();
-				return;
 			}
 		}
 
@@ -131,7 +123,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onafterupdateDelegate != null)
 			{
 				m_onafterupdateDelegate();
-				return;
 			}
 		}
 
@@ -150,7 +141,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onrowenterDelegate != null)
 			{
 				m_onrowenterDelegate();
-				return;
 			}
 		}
 
@@ -159,7 +149,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_ondatasetchangedDelegate != null)
 			{
 				m_ondatasetchangedDelegate();
-				return;
 			}
 		}
 
@@ -168,7 +157,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_ondataavailableDelegate != null)
 			{
 				m_ondataavailableDelegate();
-				return;
 			}
 		}
 
@@ -177,7 +165,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_ondatasetcompleteDelegate != null)
 			{
 				m_ondatasetcompleteDelegate();
-				return;
 			}
 		}
 
@@ -186,7 +173,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onfocusDelegate != null)
 			{
 				m_onfocusDelegate();
-				return;
 			}
 		}
 
@@ -195,7 +181,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onblurDelegate != null)
 			{
 				m_onblurDelegate();
-				return;
 			}
 		}
 
@@ -204,7 +189,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onresizeDelegate != null)
 			{
 				m_onresizeDelegate();
-				return;
 			}
 		}
 
@@ -217,7 +201,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onreadystatechangeDelegate != null)
 			{
 				m_onreadystatechangeDelegate();
-				return;
 			}
 		}
 
@@ -226,7 +209,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onloadDelegate != null)
 			{
 				m_onloadDelegate();
-				return;
 			}
 		}
 
@@ -235,7 +217,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onerrorDelegate != null)
 			{
 				m_onerrorDelegate();
-				return;
 			}
 		}
 
@@ -244,7 +225,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 			if (m_onabortDelegate != null)
 			{
 				m_onabortDelegate();
-				return;
 			}
 		}
 

@@ -8,7 +8,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 	[ComImport, Guid("3050F50C-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface DispIHTMLDivElement
 	{
-#pragma warning disable 108,114
 		/// <summary>
 		/// Members are matched to the COM object by DispId, not by name or declaration order, so
 		/// each DispId must stay exactly as declared or late-bound calls will reach a different
@@ -313,5 +312,4 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		[DispId(-2147416094), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 	}
-#pragma warning restore 108,114
 }
