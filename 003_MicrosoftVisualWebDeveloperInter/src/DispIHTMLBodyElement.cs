@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// Dispatch-only interface: every call goes through IDispatch::Invoke by the DispId, so the ids
     /// must match the element's type library while member order here does not matter.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F507-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short) (0x1010 | 0x1000))]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F507-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLBodyElement {
         /// <summary>
         /// The default flag of 1 is passed when the caller omits it; getAttribute below defaults to

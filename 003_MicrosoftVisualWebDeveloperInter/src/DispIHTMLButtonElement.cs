@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// Same dispatch-only layout as the body element; DispIds, not declaration order, tie each
     /// member to the button's automation interface.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F51F-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short) (0x1010 | 0x1000))]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F51F-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLButtonElement {
         /// <summary>
         /// lFlags defaults to 1 here and in removeAttribute, but to 0 in getAttribute.

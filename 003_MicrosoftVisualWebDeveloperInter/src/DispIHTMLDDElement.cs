@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// Dispatch-only: calls are routed by DispId through IDispatch, so each id must agree with the
     /// element's type library.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F50B-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType((short) (0x1010 | 0x1000))]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F50B-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface DispIHTMLDDElement {
         /// <summary>
         /// When lFlags is left out, 1 is sent; getAttribute sends 0 by default.

@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// Calls bind by DispId via IDispatch; attribute order here differs from the other files and
     /// has no effect.
     /// </summary>
-    [TypeLibType((short) (0x1010 | 0x1000)), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F53B-98B5-11CF-BB82-00AA00BDCE0B"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F53B-98B5-11CF-BB82-00AA00BDCE0B"), ComImport]
     public interface DispIHTMLDListElement {
         /// <summary>
         /// Omitting lFlags sends 1; the getAttribute default below is 0.

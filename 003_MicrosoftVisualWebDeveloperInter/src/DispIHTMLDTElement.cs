@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// Dispatch-only interface: each member is reached by its DispId through IDispatch, so ids must
     /// match the type library.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) (0x1010 | 0x1000)), Guid("3050F50D-98B5-11CF-BB82-00AA00BDCE0B")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("3050F50D-98B5-11CF-BB82-00AA00BDCE0B")]
     public interface DispIHTMLDTElement {
         /// <summary>
         /// The default flag of 1 is sent when lFlags is omitted, while getAttribute defaults to 0.

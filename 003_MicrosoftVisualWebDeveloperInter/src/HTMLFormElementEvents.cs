@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// DispIds; onsubmit and onreset are the form's own.
     /// </summary>
     // Newly generated IID: the project holds none for this interface.
-    [ComImport, TypeLibType(((short) 0x1010)), Guid("488A218E-6AE0-4399-ACC3-0DC284F12AD8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("488A218E-6AE0-4399-ACC3-0DC284F12AD8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLFormElementEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147418102)]

@@ -9,7 +9,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// loading events.
     /// </summary>
     // Newly generated IID: the project holds none for this interface.
-    [ComImport, TypeLibType(((short) 0x1010)), Guid("D3A821D3-5A10-4132-BFEB-8DE9545DE8FF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("D3A821D3-5A10-4132-BFEB-8DE9545DE8FF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLImgEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147418102)]

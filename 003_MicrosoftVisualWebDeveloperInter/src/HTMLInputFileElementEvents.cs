@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// DispId, so member order and names do not bind. Changing a DispId stops that event from being
     /// delivered.
     /// </summary>
-    [ComImport, TypeLibType(((short) 0x1010)), Guid("3050F2AF-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("3050F2AF-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLInputFileElementEvents
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// HTMLLinkElementEvents for the loading events.
     /// </summary>
     // Newly generated IID: the project holds none for this interface.
-    [ComImport, TypeLibType(((short) 0x1010)), Guid("033F8D3E-59DB-4559-AD5C-B295E33B63DF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("033F8D3E-59DB-4559-AD5C-B295E33B63DF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLInputImageEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147418102)]

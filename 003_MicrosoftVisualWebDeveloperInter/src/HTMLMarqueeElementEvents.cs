@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// HTMLTextContainerEvents' DispIds, plus onbounce, onfinish and onstart.
     /// </summary>
     // Newly generated IID: the project holds none for this interface.
-    [ComImport, TypeLibType(((short) 0x1010)), Guid("F6F5E4E3-4679-41C4-A108-0F31352CC970"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("F6F5E4E3-4679-41C4-A108-0F31352CC970"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLMarqueeElementEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147418102)]
