@@ -4,8 +4,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Calls bind by DispId via IDispatch; attribute order here differs from the other files and
-    /// has no effect.
+    /// Calls bind by DispId via IDispatch.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("3050F53B-98B5-11CF-BB82-00AA00BDCE0B"), ComImport]
     public interface DispIHTMLDListElement {

@@ -24,7 +24,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [DispId(-2147417609)]
         bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
-        /// Argument may be left out; it is then marshalled as an empty optional VARIANT.
+        /// Argument may be left out; it is then sent as a missing-argument VARIANT, not null.
         /// </summary>
         [DispId(-2147417093)]
         void scrollIntoView([In, Optional, MarshalAs(UnmanagedType.Struct)] object varargStart);

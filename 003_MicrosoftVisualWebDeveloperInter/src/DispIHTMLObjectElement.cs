@@ -4,8 +4,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
 
 
     /// <summary>
-    /// TypeLibType 0x1010 equals 4112 used by the sibling interfaces; all are dispatch-only, so
-    /// each DispId must match the one the element exposes.
+    /// Like its sibling interfaces it is dispatch-only, so each DispId must match the one the
+    /// element exposes.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("3050F529-98B5-11CF-BB82-00AA00BDCE0B")]

@@ -5,8 +5,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Same dispatch-only shape as the caption interface; only the Guid differs, so the DispIds
-    /// above must stay in step with it.
+    /// Same dispatch-only shape as the caption interface; only the Guid differs.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("3050F536-98B5-11CF-BB82-00AA00BDCE0B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface DispIHTMLTableCell

@@ -20,9 +20,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         bool removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-2147417093)]
         void scrollIntoView([In, Optional, MarshalAs(UnmanagedType.Struct)] object varargStart);
-        /// <summary>
-        /// Returns the element's answer as a bool through PreserveSig rather than an out parameter.
-        /// </summary>
         [DispId(-2147417092), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         bool contains([In, MarshalAs(UnmanagedType.Interface)] IHTMLElement pChild);
         [DispId(-2147417082), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

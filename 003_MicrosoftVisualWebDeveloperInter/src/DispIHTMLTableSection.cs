@@ -23,10 +23,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [return: MarshalAs(UnmanagedType.Struct)]
         object getAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 0);
         
-        /// <summary>
-        /// Every member uses PreserveSig but declares no HRESULT return, so a failing call is
-        /// turned into an exception instead of an error code.
-        /// </summary>
         [DispId(-2147417609)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool removeAttribute([In()] [MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In()] int lFlags = 1);
@@ -68,8 +64,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         object insertRow([In()] int index = -1);
         
         /// <summary>
-        /// The default index -1 deletes the last row. An out-of-range index surfaces as a
-        /// COMException, because no HRESULT is returned to check.
+        /// The default index -1 deletes the last row.
         /// </summary>
         [DispId(1002)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -49,8 +49,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         void insertAdjacentText([In()] [MarshalAs(UnmanagedType.BStr)] string @where, [In()] [MarshalAs(UnmanagedType.BStr)] string text);
 
         /// <summary>
-        /// click is also FBindable in the interfaces whose other members are not; the flag affects
-        /// only type-library metadata.
+        /// click and toString are FBindable here; the flag affects only type-library metadata.
         /// </summary>
         [DispId(-2147417079)]
         [TypeLibFunc(TypeLibFuncFlags.FBindable)]

@@ -237,8 +237,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		/// </summary>
 		internal HTMLImgEvents_SinkHelper()
 		{
-			// m_dwCookie is only set to zero here; it is neither read nor changed anywhere else in
-			// the code shown.
+			// The event provider stores the Advise cookie in m_dwCookie.
 			this.m_dwCookie = 0;
 			this.m_onhelpDelegate = null;
 			this.m_onclickDelegate = null;

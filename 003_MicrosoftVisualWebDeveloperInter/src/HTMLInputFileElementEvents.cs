@@ -75,8 +75,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147418112), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void onblur();
         /// <summary>
-        /// Positive DispIds here belong to this element's own events, not to the shared stock
-        /// range.
+        /// Positive DispIds are ordinary member ids, outside the shared stock range.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3f8)]
         void onresize();

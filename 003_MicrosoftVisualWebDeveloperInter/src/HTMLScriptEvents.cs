@@ -69,7 +69,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147418096), PreserveSig]
         void ondatasetcomplete();
         /// <summary>
-        /// This is the only member in either interface with a parameter. Its marshalled signature
+        /// This is the only member of this interface with a parameter. Its marshalled signature
         /// must match HTMLScriptEvents_onreadystatechangeEventHandler, which also takes one int.
         /// </summary>
         [PreserveSig, DispId(-609), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]

@@ -64,8 +64,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-2147418096), PreserveSig]
         void ondatasetcomplete();
         /// <summary>
-        /// onfocus, onblur, onresize and onchange appear only on select elements; all of them are
-        /// void.
+        /// onfocus, onblur, onresize and onchange are all void here.
         /// </summary>
         [PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-2147418111)]
         void onfocus();

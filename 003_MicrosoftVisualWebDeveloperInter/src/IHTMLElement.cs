@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     // DispIds 20001 to 20025 are newly picked: the project holds none for these properties.
     /// <summary>
     /// Dual element interface that UnknownElementClass, MarqueeElementClass and WebPartElementClass
-    /// implement explicitly. Members follow the order of those implementations, since dual calls go
+    /// implement explicitly. Members follow the order of the first two implementations, since dual calls go
     /// by vtable slot. Methods keep the DispIds of the Disp* interfaces; each on* slot takes the
     /// DispId of the same-named HTMLElementEvents member.
     /// </summary>

@@ -58,8 +58,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void regenerateDataView();
 
         /// <summary>
-        /// Hidden placeholders hold DispIds 0x2b65 to 0x2b6e. They lack PreserveSig, so any failure
-        /// surfaces as an exception; keep them so the IDs stay claimed.
+        /// Hidden placeholders hold DispIds 0x2b65 to 0x2b6e.
         /// </summary>
         [DispId(0x2b65), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Reserved1();

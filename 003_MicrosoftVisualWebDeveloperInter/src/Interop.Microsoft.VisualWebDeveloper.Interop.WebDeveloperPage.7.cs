@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 {
     /// <summary>
-    /// Define simple helper class, which implements HTMLMapEvents on.NET side
+    /// Receives the map's COM events and forwards each to the matching delegate field.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]

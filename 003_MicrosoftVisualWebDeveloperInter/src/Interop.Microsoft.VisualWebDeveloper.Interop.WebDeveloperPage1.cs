@@ -68,8 +68,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void regenerateDataView();
 
         /// <summary>
-        /// Hidden placeholders reserve DispIds 0x2b65 to 0x2b6e. Without PreserveSig, a failing
-        /// call throws instead of returning a code.
+        /// Hidden placeholders reserve DispIds 0x2b65 to 0x2b6e.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2b65), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Reserved1();

@@ -7,8 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     /// body; the runtime forwards each call to the COM object, so a mismatch with the COM type
     /// library shows up only at run time. ClassInterfaceType.None means no class interface is
     /// generated, and callers reach members through the listed interfaces. ComSourceInterfaces
-    /// names HTMLElementEvents as the event source; its name string ends in two NUL characters
-    /// because the attribute takes a NUL-separated, double-NUL-terminated list.
+    /// names HTMLElementEvents as the event source; the attribute takes a NUL-separated list.
     /// </summary>
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
@@ -96,25 +95,22 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         public virtual extern string toString();
 
         /// <summary>
-        /// This explicit IHTMLElement implementation repeats the public setAttribute with the same
-        /// default for lFlags. The two overloads have to stay in step, because which one runs
-        /// depends on the static type the caller uses. Unlike the public method it has no
-        /// PreserveSig.
+        /// This explicit IHTMLElement implementation repeats the public setAttribute. Its lFlags
+        /// default has no effect: calls through IHTMLElement take the default declared there.
+        /// Unlike the public method it has no PreserveSig.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IHTMLElement.setAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [MarshalAs(UnmanagedType.Struct), In] object AttributeValue, [In] int lFlags = 1);
 
         /// <summary>
-        /// Explicit interface copy of getAttribute. Its lFlags default of 0 must match the public
-        /// one, or a call gets different flags depending on how the receiver is typed.
+        /// Explicit interface copy of getAttribute.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern object IHTMLElement.getAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [In] int lFlags = 0);
 
         /// <summary>
-        /// Explicit interface copy of removeAttribute. Its default lFlags of 1 must match the
-        /// public method.
+        /// Explicit interface copy of removeAttribute.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IHTMLElement.removeAttribute([MarshalAs(UnmanagedType.BStr), In] string strAttributeName, [In] int lFlags = 1);

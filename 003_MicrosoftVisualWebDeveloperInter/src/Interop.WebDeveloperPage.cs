@@ -33,9 +33,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
 	}
 
 	/// <summary>
-	/// Declared as a dispatch-only type library interface (flags 4160), so calls are resolved by
-	/// DispId; each DispId must match the COM server exactly, while member order here is free to
-	/// change.
+	/// Dual interface (FDual | FDispatchable, no InterfaceType attribute): early-bound calls go by
+	/// vtable slot in declaration order and late-bound calls by DispId, so both the member order
+	/// and each DispId must match the COM server.
 	/// </summary>
 	[Guid("F3EA1EEB-10C7-4E0C-B611-1EDAAC8DB26C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
 	public interface IDesignerDocument

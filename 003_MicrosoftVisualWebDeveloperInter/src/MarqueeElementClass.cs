@@ -4,7 +4,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     
     
     /// <summary>
-    ///Provides access to all the properties and methods defined for the marquee Element object. This class implements methods including Start and Stop to control scrolling, and properties including scrollAmount, scrollDelay, and loop to direct the content to scroll within the marquee.
+    ///Provides access to all the properties and methods defined for the marquee Element object. This class implements methods including Start and stop to control scrolling, and properties including scrollAmount, scrollDelay, and loop to direct the content to scroll within the marquee.
     ///</summary>
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage.HTMLMarqueeElementEvents")]
@@ -16,7 +16,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         /// <summary>
         /// Public members such as this one implement the same-named members of the dispatch and
         /// coclass interfaces implicitly, by name and signature. Renaming one, or changing a
-        /// parameter type, silently leaves that interface slot unmatched. The DispId must equal the
+        /// parameter type, leaves that interface member unimplemented. The DispId must equal the
         /// one declared on the dispatch interface, because late-bound callers look the method up by
         /// that number rather than by name. PreserveSig tells the runtime to use the signature
         /// exactly as written instead of rewriting it around a hidden result value. The optional
@@ -64,10 +64,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [DispIdAttribute(-2147417092)]
         public virtual extern bool contains([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] IHTMLElement pChild);
         
-        /// <summary>
-        /// The name "where" needs the @ prefix because it is a C# contextual keyword. The parameter
-        /// name itself is not part of the COM binding.
-        /// </summary>
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispIdAttribute(-2147417082)]
         public virtual extern void insertAdjacentHTML([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string @where, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string html);
@@ -147,8 +143,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         /// <summary>
         /// The marquee properties below are explicit interface implementations. They can be reached
-        /// only through a reference typed as IHTMLMarqueeElement, or through the coclass interface
-        /// MarqueeElement, never through a MarqueeElementClass variable. Each accessor carries its
+        /// only through a reference typed as IHTMLMarqueeElement, never through a MarqueeElementClass
+        /// or MarqueeElement variable. Each accessor carries its
         /// own MethodImpl and marshaling attributes, because extern accessors are bound one by one.
         /// </summary>
         extern object IHTMLMarqueeElement.bgColor {
@@ -318,8 +314,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         /// <summary>
         /// These explicit Start and stop implementations fill the IHTMLMarqueeElement slots
-        /// separately from the public methods above. Both must exist, because each interface needs
-        /// its own mapping.
+        /// separately from the public methods above.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
@@ -330,8 +325,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         extern void IHTMLMarqueeElement.stop();
         
         /// <summary>
-        /// This interface slot is filled separately from the public createControlRange, so removing
-        /// either one breaks the interface it serves.
+        /// This interface slot is filled separately from the public createControlRange.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.IDispatch)]
@@ -492,8 +486,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         /// <summary>
         /// These IHTMLElement slots duplicate the public setAttribute, getAttribute and
-        /// removeAttribute. Their lFlags defaults must stay in step with the public versions, or
-        /// calls that omit lFlags will act differently depending on the static type used.
+        /// removeAttribute. Their lFlags defaults have no effect: calls through IHTMLElement take the
+        /// defaults declared there.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         extern void IHTMLElement.setAttribute([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string strAttributeName, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object AttributeValue, [InAttribute()] int lFlags = 1);

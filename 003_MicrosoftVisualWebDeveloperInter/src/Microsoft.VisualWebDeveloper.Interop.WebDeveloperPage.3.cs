@@ -546,19 +546,14 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         
         /// <summary>
         /// onresize uses a positive, element-specific DispId rather than one of the reserved
-        /// negative ids. Only the button interface declares it, so anchor and area sinks never
-        /// receive it through these declarations.
+        /// negative ids. Of the anchor, area and button interfaces only the button interface declares
+        /// it, so anchor and area sinks never receive it.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(1016)]
         void onresize();
     }
     
-    /// <summary>
-    /// Only four handler delegates exist for button events. Any other button member has no matching
-    /// delegate in this file, so a handler for it would need a new delegate whose return type
-    /// mirrors the interface member.
-    /// </summary>
     [ComVisible(false)]
     public delegate bool HTMLButtonElementEvents_onclickEventHandler();
     

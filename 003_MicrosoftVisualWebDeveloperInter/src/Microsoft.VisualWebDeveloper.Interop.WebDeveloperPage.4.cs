@@ -75,7 +75,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         bool onhelp();
         /// <summary>
-        /// The small negative DispIds from -600 to -609 are the standard dispatch IDs for the
+        /// The small negative DispIds from -600 to -607 are the standard dispatch IDs for the
         /// common input events. Two interfaces that reuse the same number are naming the same
         /// event.
         /// </summary>
@@ -149,8 +149,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void ondatasetcomplete();
         /// <summary>
         /// onfocus and onblur appear here but nowhere in HTMLElementEvents, so plain elements have
-        /// no focus events through that interface. The DispIds -2147418111 and -2147418112 must
-        /// still line up with the HTMLControlElementEvents_onfocus and onblur delegates.
+        /// no focus events through that interface.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-2147418111)]
@@ -159,8 +158,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [DispId(-2147418112)]
         void onblur();
         /// <summary>
-        /// This is the only positive DispId among these events, and only HTMLControlElementEvents
-        /// declares onresize. A handler for it can only be hooked up through this interface.
+        /// This is the only positive DispId among these events.
         /// </summary>
         [DispId(1016)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -223,9 +221,9 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     [ComVisible(false)]
     public delegate bool HTMLControlElementEvents_onselectstartEventHandler();
     /// <summary>
-    /// Dispatch source interface for events raised on the document itself. Unlike the element
-    /// interfaces, it has onreadystatechange but no data-set events, no onfilterchange and no focus
-    /// events.
+    /// Dispatch source interface for events raised on the document itself. Unlike HTMLElementEvents
+    /// and HTMLControlElementEvents, it has onreadystatechange but no data-set events, no
+    /// onfilterchange and no focus events.
     /// </summary>
     [ComImport]
     [Guid("3050F260-98B5-11CF-BB82-00AA00BDCE0B")]
@@ -273,8 +271,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [DispId(-2147418104)]
         void onmouseover();
         /// <summary>
-        /// DispId -609 is used only in this file. The single handler that matches it is
-        /// HTMLDocumentEvents_onreadystatechangeEventHandler.
+        /// -609 is the stock ready-state-change DispId.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
@@ -308,8 +305,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         bool onerrorupdate();
     }
     /// <summary>
-    /// Handler types for HTMLDocumentEvents. There is one for every member except
-    /// onreadystatechange, whose handler sits at the end of this group in alphabetical order. The
+    /// Handler types for HTMLDocumentEvents, one for every member, listed alphabetically. The
     /// return types follow the interface members.
     /// </summary>
     [ComVisible(false)]
@@ -472,11 +468,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     public delegate void HTMLElementEvents_onmouseoutEventHandler();
     [ComVisible(false)]
     public delegate void HTMLElementEvents_onmouseoverEventHandler();
-    /// <summary>
-    /// This group has no delegates for onrowenter, onrowexit or onselectstart, although the
-    /// interface declares all three. There is therefore no HTMLElementEvents-prefixed handler type
-    /// for those events here.
-    /// </summary>
     [ComVisible(false)]
     public delegate void HTMLElementEvents_onmouseupEventHandler();
 }

@@ -431,7 +431,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     public delegate void HTMLMarqueeElementEvents_onstartEventHandler();
 
     /// <summary>
-    /// Same layout as HTMLMapEvents. It is dispatch-only, so only the GUID and the dispatch ids
+    /// Dispatch-only, so only the GUID and the dispatch ids
     /// matter to the source. None of its members carry the TypeLibFunc hidden flag.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

@@ -7,10 +7,10 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Imported COM class: the runtime creates the object from this Guid and sends every extern
-    /// call to it by DispId, so the method bodies are never written here. ClassInterface None adds
-    /// no extra class interface. The ComSourceInterfaces string is a list ended by two null
-    /// characters, which is how this attribute separates entries.
+    /// Imported COM class: the runtime creates the object from this Guid and forwards every extern
+    /// call to it through the interface the member implements, so the method bodies are never
+    /// written here. ClassInterface None adds no extra class interface. The ComSourceInterfaces
+    /// string names the source interface; null characters separate the entries.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage.HTMLWindowEvents\0\0"), ComImport, DefaultMember("item"), Guid("A52FEFBD-AD11-4864-9EF8-04B2B694CC32")]
     public class DesignerWindowClass : IHTMLWindow2, DesignerWindow, HTMLWindowEvents_Event
@@ -23,11 +23,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object item([In] [MarshalAs(UnmanagedType.Struct)] ref object pvarIndex);
-        /// <summary>
-        /// The DispId is in decimal here while its neighbours use hex. 1172 is 0x494, just below
-        /// setInterval's 0x495. Every DispId must match the type library, so keep the value when
-        /// changing the notation.
-        /// </summary>
         [DispId(1172), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int setTimeout([In, MarshalAs(UnmanagedType.BStr)] string expression, [In] int msec, [In, MarshalAs(UnmanagedType.Struct), Optional] ref object language);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x450), TypeLibFunc(TypeLibFuncFlags.FHidden)]
@@ -96,8 +91,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 
     /// <summary>
     /// Late-bound document interface: calls go through IDispatch by DispId, so the DispIds, not the
-    /// method order, have to match the type library. Attribute order inside the brackets does not
-    /// matter.
+    /// method order, have to match the type library.
     /// </summary>
     [Guid("5BD06146-171F-4C49-BD38-3BCC55EDA95A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface DispDesignerDocument
@@ -166,9 +160,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [DispId(0x456), PreserveSig, MethodImpl(MethodImplOptions.InternalCall)]
         StyleState createStyleState();
         /// <summary>
-        /// Methods from here on have no PreserveSig, unlike most of those above. That changes how a
-        /// failing call is reported to the caller, so keep the attribute as it is when editing a
-        /// signature.
+        /// Some of the methods below have no PreserveSig.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x45a)]
         void writeFile([MarshalAs(UnmanagedType.BStr)] string path);

@@ -79,7 +79,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 
         /// <summary>
         /// Produces a StyleLength, the interface type taken by every length-valued property below
-        /// (fontSize, margins, padding, border widths, position, clip, zIndex).
+        /// (fontSize, margins, padding, border widths, left/top/right/bottom, clip, zIndex).
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1011)]

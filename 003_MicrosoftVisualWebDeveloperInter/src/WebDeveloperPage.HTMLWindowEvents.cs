@@ -14,8 +14,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     public interface HTMLWindowEvents {
         
         /// <summary>
-        /// onload is on 1003 and onunload on 1008. The window uses its own IDs for these rather
-        /// than reusing element DispIds.
+        /// onload is on 1003, as in the element interfaces that have it, and onunload on 1008.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(1003)]

@@ -28,8 +28,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		object getAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In, MarshalAs(UnmanagedType.I4)] int lFlags = 0);
 
 		/// <summary>
-		/// The bool result reports whether the attribute was removed; with PreserveSig the call
-		/// does not turn a false result into an exception.
+		/// The bool result reports whether the attribute was removed.
 		/// </summary>
 		[DispId(-2147417609)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -168,10 +167,6 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 	[ComImport, Guid("3050F545-98B5-11CF-BB82-00AA00BDCE0B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface DispIHTMLFieldSetElement
 	{
-		/// <summary>
-		/// Attribute order differs from the other interfaces but has no effect; only the DispId
-		/// values and the signatures matter for dispatch.
-		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147417611)]
 		void setAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In, MarshalAs(UnmanagedType.Struct)] object AttributeValue, [In, MarshalAs(UnmanagedType.I4)] int lFlags = 1);
 
@@ -214,8 +209,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		void removeFilter([In, MarshalAs(UnmanagedType.IUnknown)] object pUnk);
 
 		/// <summary>
-		/// createControlRange is declared only on this interface and returns a bare IDispatch; the
-		/// caller must cast it to a specific range interface before using its members.
+		/// createControlRange returns a bare IDispatch; the caller must cast it to a specific range
+		/// interface before using its members.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1001)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
@@ -286,8 +281,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
 		void insertAdjacentText([In, MarshalAs(UnmanagedType.BStr)] string where, [In, MarshalAs(UnmanagedType.BStr)] string text);
 
 		/// <summary>
-		/// Unlike the other interfaces, click here carries no TypeLibFunc flag; this only changes
-		/// how type library browsers list it, not how the call is dispatched.
+		/// click here carries no TypeLibFunc flag; this only changes how type library browsers list
+		/// it, not how the call is dispatched.
 		/// </summary>
 		[DispId(-2147417079), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void click();

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// under that CLSID. Every member is extern and forwards to that object, so no managed state
     /// lives here. With ClassInterfaceType.None no class interface is generated, so callers reach
     /// members through the listed interfaces or the public methods. The ComSourceInterfaces string
-    /// separates names with null characters and must end with two of them.
+    /// separates names with null characters.
     /// </summary>
     [ComImport, Guid("CF93BB70-D86D-47E4-8012-9B8F4E50E95F"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage.HTMLElementEvents\0\0")]
     public class WebPartElementClass : DispWebPartElement, WebPartElement, HTMLElementEvents_Event, IWebPartElement, IHTMLElement
@@ -92,9 +92,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IHTMLElement.removeAttribute([In, MarshalAs(UnmanagedType.BStr)] string strAttributeName, [In] int lFlags = 1);
         /// <summary>
-        /// Keep these defaults equal to those on the public setPartProperty. C# takes default
-        /// arguments from the static type at the call site, so a mismatch would send different
-        /// arguments depending on whether the caller holds the class or the interface.
+        /// These defaults have no effect: calls through IWebPartElement take the defaults declared
+        /// there.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IWebPartElement.setPartProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, [In, MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("")] string strPropNamespace, [In, MarshalAs(UnmanagedType.Struct), Optional] object PropValue);
