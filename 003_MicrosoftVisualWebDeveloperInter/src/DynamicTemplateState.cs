@@ -1,6 +1,6 @@
 namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
 	using System.Runtime.InteropServices;
-	// Newly generated IID: the project holds none for this interface.
+	// This IID is made up: the interface's own IID is not known.
 	/// <summary>
 	/// State passed to the dynamic-template and master-page methods of the designer document.
 	/// Nothing in the project calls its members, so none are declared.
@@ -10,7 +10,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage  {
 	{
 	}
 
-	// Newly generated IID: the project holds none for this interface.
+	// This IID is made up: the interface's own IID is not known.
 	/// <summary>
 	/// Type of IDesignerDocument.InternalService. Nothing in the project calls its members, so none
 	/// are declared.

@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Dispatch-only event source of a form element. The element events share HTMLElementEvents'
     /// DispIds; onsubmit and onreset are the form's own.
     /// </summary>
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("488A218E-6AE0-4399-ACC3-0DC284F12AD8"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLFormElementEvents
     {
@@ -55,10 +55,10 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void ondataavailable();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-2147418096)]
         void ondatasetcomplete();
-        // Unused DispId chosen: the project holds none for this event.
+        // Unused DispId picked: the event's own DispId is not known.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1020)]
         bool onsubmit();
-        // Unused DispId chosen: the project holds none for this event.
+        // Unused DispId picked: the event's own DispId is not known.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1021)]
         bool onreset();
     }

@@ -8,7 +8,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// HTMLControlElementEvents for focus, blur and resize, and HTMLLinkElementEvents for the
     /// loading events.
     /// </summary>
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("D3A821D3-5A10-4132-BFEB-8DE9545DE8FF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLImgEvents
     {
@@ -68,7 +68,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void onload();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1002)]
         void onerror();
-        // Unused DispId chosen: the project holds none for this event.
+        // Unused DispId picked: the event's own DispId is not known.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1020)]
         void onabort();
     }

@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Dispatch-only event source of an image input. DispIds follow the other input interfaces, and
     /// HTMLLinkElementEvents for the loading events.
     /// </summary>
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("033F8D3E-59DB-4559-AD5C-B295E33B63DF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLInputImageEvents
     {
@@ -67,7 +67,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void onload();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1002)]
         void onerror();
-        // Unused DispId chosen: the project holds none for this event.
+        // Unused DispId picked: the event's own DispId is not known.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1020)]
         void onabort();
     }

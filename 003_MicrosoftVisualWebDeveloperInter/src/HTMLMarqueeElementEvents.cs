@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Dispatch-only event source of a marquee element: the text container events, with
     /// HTMLTextContainerEvents' DispIds, plus onbounce, onfinish and onstart.
     /// </summary>
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("F6F5E4E3-4679-41C4-A108-0F31352CC970"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLMarqueeElementEvents
     {
@@ -67,13 +67,13 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         void onscroll();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1006)]
         void onselect();
-        // Unused DispId chosen: the project holds none for this event.
+        // Unused DispId picked: the event's own DispId is not known.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1020)]
         void onbounce();
-        // Unused DispId chosen: the project holds none for this event.
+        // Unused DispId picked: the event's own DispId is not known.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1021)]
         void onfinish();
-        // Unused DispId chosen: the project holds none for this event.
+        // Unused DispId picked: the event's own DispId is not known.
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1022)]
         void onstart();
     }

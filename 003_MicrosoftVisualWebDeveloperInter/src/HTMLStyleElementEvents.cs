@@ -7,7 +7,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     /// Dispatch-only event source of a style element. It has the link element's event set, so its
     /// DispIds are HTMLLinkElementEvents' own.
     /// </summary>
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("441D2057-E46C-4706-B446-A176DA4E077A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface HTMLStyleElementEvents
     {

@@ -3,8 +3,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    // Newly generated IID: the project holds none for this interface.
-    // DispIds 20001 to 20025 are newly picked: the project holds none for these properties.
+    // This IID is made up: the interface's own IID is not known.
+    // DispIds 20001 to 20025 are made up: the properties' own DispIds are not known.
     /// <summary>
     /// Dual element interface that UnknownElementClass, MarqueeElementClass and WebPartElementClass
     /// implement explicitly. Members follow the order of the first two implementations, since dual calls go
@@ -83,7 +83,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [DispId(20025)] object all { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
     }
 
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     /// <summary>
     /// Type of IHTMLElement.filters. Nothing in the project calls its members, so none are declared.
     /// </summary>

@@ -13,8 +13,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     public interface MarqueeElement : DispIHTMLMarqueeElement, HTMLMarqueeElementEvents_Event {
     }
     
-    // Newly generated IID: the project holds none for this interface.
-    // DispIds 20401 to 20409 are newly picked; width and height take StyleState's DispIds and
+    // This IID is made up: the interface's own IID is not known.
+    // DispIds 20401 to 20409 are made up; width and height take StyleState's DispIds and
     // the on* slots those of the same-named HTMLMarqueeElementEvents members.
     /// <summary>
     /// Marquee members that MarqueeElementClass implements explicitly, in its order.
@@ -47,8 +47,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         void stop();
     }
     
-    // Newly generated IID: the project holds none for this interface.
-    // DispIds 20201 to 20204 are newly picked; onscroll takes HTMLTextContainerEvents' DispId.
+    // This IID is made up: the interface's own IID is not known.
+    // DispIds 20201 to 20204 are made up; onscroll takes HTMLTextContainerEvents' DispId.
     [ComImport()]
     [GuidAttribute("280C13E6-DC0F-4ADE-A23F-EA28FE4A32ED")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -64,8 +64,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [DispIdAttribute(1014)] object onscroll { [MethodImplAttribute(MethodImplOptions.InternalCall)] [TypeLibFuncAttribute(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] [return: MarshalAsAttribute(UnmanagedType.Struct)] get; [MethodImplAttribute(MethodImplOptions.InternalCall)] [TypeLibFuncAttribute(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] [param: InAttribute()] [param: MarshalAsAttribute(UnmanagedType.Struct)] set; }
     }
     
-    // Newly generated IID: the project holds none for this interface.
-    // DispIds 20101 to 20106 are newly picked; methods keep DispIHTMLMarqueeElement's DispIds
+    // This IID is made up: the interface's own IID is not known.
+    // DispIds 20101 to 20106 are made up; methods keep DispIHTMLMarqueeElement's DispIds
     // and the on* slots those of the same-named event members.
     [ComImport()]
     [GuidAttribute("7100EDFB-CABC-48D1-987A-038FAFDEB2AC")]
@@ -98,8 +98,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [DispIdAttribute(20106)] int clientLeft { [MethodImplAttribute(MethodImplOptions.InternalCall)] [TypeLibFuncAttribute(TypeLibFuncFlags.FBindable | TypeLibFuncFlags.FDisplayBind)] get; }
     }
     
-    // Newly generated IID: the project holds none for this interface.
-    // DispIds 20301 to 20303 are newly picked: the project holds none for these properties.
+    // This IID is made up: the interface's own IID is not known.
+    // DispIds 20301 to 20303 are made up: the properties' own DispIds are not known.
     [ComImport()]
     [GuidAttribute("32CA3FA6-449B-4605-A0DC-39CC902918C6")]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -13,7 +13,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     {
     }
 
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     /// <summary>
     /// Style members that StyleClass implements, in its order and with its DispIds.
     /// </summary>
@@ -41,7 +41,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     {
     }
 
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     /// <summary>
     /// Style sheet members that StyleSheetClass implements, in its order and with its DispIds.
     /// </summary>
@@ -67,7 +67,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     {
     }
 
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     /// <summary>
     /// Collection members that StyleSheetsCollectionClass implements, in its order and with its
     /// DispIds; GetEnumerator also makes foreach work on the interface.

@@ -11,7 +11,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     {
     }
 
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     /// <summary>
     /// Undo members that UndoTransactionClass implements, with its DispIds.
     /// </summary>

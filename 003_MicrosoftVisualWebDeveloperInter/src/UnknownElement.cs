@@ -11,7 +11,7 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
     public interface UnknownElement : DispIHTMLUnknownElement, HTMLElementEvents_Event {
     }
 
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     /// <summary>
     /// UnknownElementClass implements none of its members, so none are declared.
     /// </summary>

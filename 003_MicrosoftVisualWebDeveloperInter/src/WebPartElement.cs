@@ -12,8 +12,8 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
     {
     }
 
-    // Newly generated IID: the project holds none for this interface.
-    // DispIds 20501 to 20503 are newly picked; the methods keep DispWebPartElement's DispIds.
+    // This IID is made up: the interface's own IID is not known.
+    // DispIds 20501 to 20503 are made up; the methods keep DispWebPartElement's DispIds.
     /// <summary>
     /// Web part members that WebPartElementClass implements explicitly, in its order.
     /// </summary>
