@@ -470,7 +470,7 @@ namespace AcroIEClient
     public interface _ISmartSelectEvents_Event
     {
     }
-    // Newly generated IID: the project holds none for this interface.
+    // This IID is made up: the interface's own IID is not known.
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("7CFEF00D-F2F9-41E1-8EB2-B9828AA0EDF4")]
     public interface IAcroIECaptureEventHelper
