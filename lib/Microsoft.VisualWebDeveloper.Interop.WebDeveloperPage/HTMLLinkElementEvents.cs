@@ -139,4 +139,88 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage {
         [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         void onerror();
     }
+
+    /// <summary>
+    /// Handlers for link element events, one per event. ComVisible(false) leaves them out of what
+    /// COM sees, so only managed subscribers use them. A handler returns bool exactly where its
+    /// event hands a result back, and void otherwise.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onafterupdateEventHandler();
+
+    /// <summary>
+    /// For a bool handler, the return value is the result handed back to the page for that event. A
+    /// void event carries no result.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_onbeforeupdateEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_onclickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_ondataavailableEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_ondatasetchangedEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_ondatasetcompleteEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_ondblclickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_ondragstartEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onerrorEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_onerrorupdateEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onfilterchangeEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_onhelpEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onkeydownEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_onkeypressEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onkeyupEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onloadEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onmousedownEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onmousemoveEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onmouseoutEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onmouseoverEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onmouseupEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onreadystatechangeEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLLinkElementEvents_onrowenterEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_onrowexitEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLLinkElementEvents_onselectstartEventHandler();
 }

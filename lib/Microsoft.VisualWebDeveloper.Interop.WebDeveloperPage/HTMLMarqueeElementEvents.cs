@@ -77,4 +77,102 @@ namespace Microsoft.VisualWebDeveloper.Interop.WebDeveloperPage
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1022)]
         void onstart();
     }
+
+    /// <summary>
+    /// Handlers for marquee element events. Besides the events shared with links and maps, this set
+    /// adds focus, blur, change, select, scroll and resize, plus onbounce, onstart and onfinish.
+    /// The same rule applies here: each return type follows its event.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onafterupdateEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_onbeforeupdateEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onblurEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onbounceEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onchangeEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_onclickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_ondataavailableEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_ondatasetchangedEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_ondatasetcompleteEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_ondblclickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_ondragstartEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_onerrorupdateEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onfilterchangeEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onfinishEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onfocusEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_onhelpEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onkeydownEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_onkeypressEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onkeyupEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onmousedownEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onmousemoveEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onmouseoutEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onmouseoverEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onmouseupEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onresizeEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onrowenterEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_onrowexitEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onscrollEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onselectEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate bool HTMLMarqueeElementEvents_onselectstartEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void HTMLMarqueeElementEvents_onstartEventHandler();
 }
